@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlTypes;
-using System.Data.SqlClient;
 
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 
 using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Aop;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 

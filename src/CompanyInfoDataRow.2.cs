@@ -15,7 +15,7 @@ namespace Model {
     /// that refer to it. The class is abstract and the properties are virtual, so a derived class
     /// can override any of these getters.
     /// </summary>
-    [RelationProperty(EntityRelations.CompanyInfo_ReceiptGiftCard, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_ReceiptGiftCard", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<ReceiptGiftCard> ReceiptGiftCards {
       // The getter keeps no field of its own. Every read runs the interceptor check again and, if
       // there is no interceptor, calls GetManagedChildren again. A caller that reads the property
@@ -50,7 +50,7 @@ namespace Model {
     /// EstimateDetails, EstimateHeaders and EstimateWorks are three separate relations, each
     /// resolved on its own. Reading one loads nothing from the other two.
     /// </summary>
-    [RelationProperty(EntityRelations.CompanyInfo_EstimateDetail, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_EstimateDetail", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<EstimateDetail> EstimateDetails {
       get {
         ReadOnlyEntityList<EstimateDetail> m;
@@ -61,7 +61,7 @@ namespace Model {
       return GetManagedChildren<EstimateDetail>(EntityRelations.CompanyInfo_EstimateDetail);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_EstimateHeader, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_EstimateHeader", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<EstimateHeader> EstimateHeaders {
       get {
         ReadOnlyEntityList<EstimateHeader> m;
@@ -72,7 +72,7 @@ namespace Model {
       return GetManagedChildren<EstimateHeader>(EntityRelations.CompanyInfo_EstimateHeader);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_EstimateWork, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_EstimateWork", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<EstimateWork> EstimateWorks {
       get {
         ReadOnlyEntityList<EstimateWork> m;
@@ -87,7 +87,7 @@ namespace Model {
     /// The service lists from here through ServiceTenders are likewise independent relations. Each
     /// one triggers its own lookup on first use and is not filled by reading another.
     /// </summary>
-    [RelationProperty(EntityRelations.CompanyInfo_ServiceDetail, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_ServiceDetail", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<ServiceDetail> ServiceDetails {
       get {
         ReadOnlyEntityList<ServiceDetail> m;
@@ -98,7 +98,7 @@ namespace Model {
       return GetManagedChildren<ServiceDetail>(EntityRelations.CompanyInfo_ServiceDetail);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_ServiceHeader, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_ServiceHeader", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<ServiceHeader> ServiceHeaders {
       get {
         ReadOnlyEntityList<ServiceHeader> m;
@@ -109,7 +109,7 @@ namespace Model {
       return GetManagedChildren<ServiceHeader>(EntityRelations.CompanyInfo_ServiceHeader);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_ServiceItem, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_ServiceItem", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<ServiceItem> ServiceItems {
       get {
         ReadOnlyEntityList<ServiceItem> m;
@@ -120,7 +120,7 @@ namespace Model {
       return GetManagedChildren<ServiceItem>(EntityRelations.CompanyInfo_ServiceItem);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_ServiceWork, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_ServiceWork", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<ServiceWork> ServiceWorks {
       get {
         ReadOnlyEntityList<ServiceWork> m;
@@ -131,7 +131,7 @@ namespace Model {
       return GetManagedChildren<ServiceWork>(EntityRelations.CompanyInfo_ServiceWork);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_ServiceObject, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_ServiceObject", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<ServiceObject> ServiceObjects {
       get {
         ReadOnlyEntityList<ServiceObject> m;
@@ -142,7 +142,7 @@ namespace Model {
       return GetManagedChildren<ServiceObject>(EntityRelations.CompanyInfo_ServiceObject);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_ServiceCharge, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_ServiceCharge", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<ServiceCharge> ServiceCharges {
       get {
         ReadOnlyEntityList<ServiceCharge> m;
@@ -153,7 +153,7 @@ namespace Model {
       return GetManagedChildren<ServiceCharge>(EntityRelations.CompanyInfo_ServiceCharge);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_ServiceTender, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_ServiceTender", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<ServiceTender> ServiceTenders {
       get {
         ReadOnlyEntityList<ServiceTender> m;
@@ -164,7 +164,7 @@ namespace Model {
       return GetManagedChildren<ServiceTender>(EntityRelations.CompanyInfo_ServiceTender);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_SaleCouponHeader, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_SaleCouponHeader", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<SaleCouponHeader> SaleCouponHeaders {
       get {
         ReadOnlyEntityList<SaleCouponHeader> m;
@@ -181,7 +181,7 @@ namespace Model {
     /// depend on these exact spellings. Changing one means changing the property, its key string
     /// and every use together.
     /// </summary>
-    [RelationProperty(EntityRelations.CompanyInfo_InvKitItems, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_InvKitItems", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<InvKitItems> InvKitItemses {
       get {
         ReadOnlyEntityList<InvKitItems> m;
@@ -192,7 +192,7 @@ namespace Model {
       return GetManagedChildren<InvKitItems>(EntityRelations.CompanyInfo_InvKitItems);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_PackagesGroup, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_PackagesGroup", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<PackagesGroup> PackagesGroups {
       get {
         ReadOnlyEntityList<PackagesGroup> m;
@@ -203,7 +203,7 @@ namespace Model {
       return GetManagedChildren<PackagesGroup>(EntityRelations.CompanyInfo_PackagesGroup);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_PackagesItem, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_PackagesItem", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<PackagesItem> PackagesItems {
       get {
         ReadOnlyEntityList<PackagesItem> m;
@@ -214,7 +214,7 @@ namespace Model {
       return GetManagedChildren<PackagesItem>(EntityRelations.CompanyInfo_PackagesItem);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_ReceiptPackItem, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_ReceiptPackItem", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<ReceiptPackItem> ReceiptPackItems {
       get {
         ReadOnlyEntityList<ReceiptPackItem> m;
@@ -225,7 +225,7 @@ namespace Model {
       return GetManagedChildren<ReceiptPackItem>(EntityRelations.CompanyInfo_ReceiptPackItem);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_Departments, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_Departments", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<Departments> Departmentses {
       get {
         ReadOnlyEntityList<Departments> m;
@@ -236,7 +236,7 @@ namespace Model {
       return GetManagedChildren<Departments>(EntityRelations.CompanyInfo_Departments);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_POHeader, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_POHeader", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<POHeader> POHeaders {
       get {
         ReadOnlyEntityList<POHeader> m;
@@ -247,7 +247,7 @@ namespace Model {
       return GetManagedChildren<POHeader>(EntityRelations.CompanyInfo_POHeader);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_CustomerAddress, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_CustomerAddress", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<CustomerAddress> CustomerAddresses {
       get {
         ReadOnlyEntityList<CustomerAddress> m;
@@ -258,7 +258,7 @@ namespace Model {
       return GetManagedChildren<CustomerAddress>(EntityRelations.CompanyInfo_CustomerAddress);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_InvPiTemplate, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_InvPiTemplate", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<InvPiTemplate> InvPiTemplates {
       get {
         ReadOnlyEntityList<InvPiTemplate> m;
@@ -269,7 +269,7 @@ namespace Model {
       return GetManagedChildren<InvPiTemplate>(EntityRelations.CompanyInfo_InvPiTemplate);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_WebOrderDetail, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_WebOrderDetail", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<WebOrderDetail> WebOrderDetails {
       get {
         ReadOnlyEntityList<WebOrderDetail> m;
@@ -280,7 +280,7 @@ namespace Model {
       return GetManagedChildren<WebOrderDetail>(EntityRelations.CompanyInfo_WebOrderDetail);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_WebOrderHeader, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_WebOrderHeader", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<WebOrderHeader> WebOrderHeaders {
       get {
         ReadOnlyEntityList<WebOrderHeader> m;
@@ -291,7 +291,7 @@ namespace Model {
       return GetManagedChildren<WebOrderHeader>(EntityRelations.CompanyInfo_WebOrderHeader);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_WebShippingMethod, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_WebShippingMethod", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<WebShippingMethod> WebShippingMethods {
       get {
         ReadOnlyEntityList<WebShippingMethod> m;
@@ -302,7 +302,7 @@ namespace Model {
       return GetManagedChildren<WebShippingMethod>(EntityRelations.CompanyInfo_WebShippingMethod);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_TaxDepartment, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_TaxDepartment", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<TaxDepartment> TaxDepartments {
       get {
         ReadOnlyEntityList<TaxDepartment> m;
@@ -313,7 +313,7 @@ namespace Model {
       return GetManagedChildren<TaxDepartment>(EntityRelations.CompanyInfo_TaxDepartment);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_TaxCategory, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_TaxCategory", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<TaxCategory> TaxCategories {
       get {
         ReadOnlyEntityList<TaxCategory> m;
@@ -324,7 +324,7 @@ namespace Model {
       return GetManagedChildren<TaxCategory>(EntityRelations.CompanyInfo_TaxCategory);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_CashDrawerAudit, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_CashDrawerAudit", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<CashDrawerAudit> CashDrawerAudits {
       get {
         ReadOnlyEntityList<CashDrawerAudit> m;
@@ -339,7 +339,7 @@ namespace Model {
     /// Addresseses and CustomerAddresses use different relation constants, so each list holds only
     /// rows of its own entity type.
     /// </summary>
-    [RelationProperty(EntityRelations.CompanyInfo_Addresses, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_Addresses", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<Addresses> Addresseses {
       get {
         ReadOnlyEntityList<Addresses> m;
@@ -350,7 +350,7 @@ namespace Model {
       return GetManagedChildren<Addresses>(EntityRelations.CompanyInfo_Addresses);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_ZipCodes, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_ZipCodes", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<ZipCodes> ZipCodeses {
       get {
         ReadOnlyEntityList<ZipCodes> m;
@@ -361,7 +361,7 @@ namespace Model {
       return GetManagedChildren<ZipCodes>(EntityRelations.CompanyInfo_ZipCodes);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_InvAvgCost, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_InvAvgCost", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<InvAvgCost> InvAvgCosts {
       get {
         ReadOnlyEntityList<InvAvgCost> m;
@@ -372,7 +372,7 @@ namespace Model {
       return GetManagedChildren<InvAvgCost>(EntityRelations.CompanyInfo_InvAvgCost);
     }
 
-    [RelationProperty(EntityRelations.CompanyInfo_WkstDailyTotal, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_WkstDailyTotal", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<WkstDailyTotal> WkstDailyTotals {
       get {
         ReadOnlyEntityList<WkstDailyTotal> m;
@@ -388,7 +388,7 @@ namespace Model {
     /// constant, and the key string uses the same spelling. Changing it in one place only breaks
     /// the match between property and interceptor.
     /// </summary>
-    [RelationProperty(EntityRelations.CompanyInfo_WkstMothlyTotal, QueryDirection.Child)]
+    [RelationProperty("CompanyInfo_WkstMothlyTotal", QueryDirection.Child)]
     public virtual ReadOnlyEntityList<WkstMothlyTotal> WkstMothlyTotals {
       get {
         ReadOnlyEntityList<WkstMothlyTotal> m;

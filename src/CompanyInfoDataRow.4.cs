@@ -11,7 +11,6 @@ namespace Model {
   /// <summary>
   /// Represents a strongly typed in-memory cache of CompanyInfo data.
   /// </summary>
-  [Serializable()]
   public abstract partial class CompanyInfoDataRow : Entity, IRdbEntity {
 
     #region RegBackOffice property

@@ -21,6 +21,127 @@ namespace Model {
     /// </summary>
     protected CompanyInfoDataRow(DataRowBuilder pRowBuilder) : base(pRowBuilder) {
     }
+
+    #region EntityColumns
+
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CompanyInfo), "CompanyCode", typeof(long), false, true, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CompanyNameEntityColumn = new EntityColumn(typeof(CompanyInfo), "CompanyName", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ActivatedEntityColumn = new EntityColumn(typeof(CompanyInfo), "Activated", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(CompanyInfo), "Active", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ActivateCodeEntityColumn = new EntityColumn(typeof(CompanyInfo), "ActivateCode", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn MaxStoresEntityColumn = new EntityColumn(typeof(CompanyInfo), "MaxStores", typeof(short), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn MaxWarehousesEntityColumn = new EntityColumn(typeof(CompanyInfo), "MaxWarehouses", typeof(short), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ValidationKeyEntityColumn = new EntityColumn(typeof(CompanyInfo), "ValidationKey", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn MaxBackOfficeEntityColumn = new EntityColumn(typeof(CompanyInfo), "MaxBackOffice", typeof(short), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn RegBackOfficeEntityColumn = new EntityColumn(typeof(CompanyInfo), "RegBackOffice", typeof(short), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ActiveStoresEntityColumn = new EntityColumn(typeof(CompanyInfo), "ActiveStores", typeof(short), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn EmpRestrictStoreEntityColumn = new EntityColumn(typeof(CompanyInfo), "EmpRestrictStore", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn D2LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "D2Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn D3LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "D3Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn D4LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "D4Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(CompanyInfo), "CreateDate", typeof(DateTime), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(CompanyInfo), "ModifyDate", typeof(DateTime), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn IsTestingEntityColumn = new EntityColumn(typeof(CompanyInfo), "IsTesting", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn MottoEntityColumn = new EntityColumn(typeof(CompanyInfo), "Motto", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn AllowMultiVendorEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowMultiVendor", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn AllowMultiPOEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowMultiPO", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn AllowStoreCreditEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowStoreCredit", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn AllowStoreCreditOnARBalanceEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowStoreCreditOnARBalance", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn AllowCashReturnEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowCashReturn", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn AllowCreditReturnEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowCreditReturn", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn Attr2LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "Attr2Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ShowAttr2EntityColumn = new EntityColumn(typeof(CompanyInfo), "ShowAttr2", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn LogoFileEntityColumn = new EntityColumn(typeof(CompanyInfo), "LogoFile", typeof(byte[]), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ServiceObjectLabel1EntityColumn = new EntityColumn(typeof(CompanyInfo), "ServiceObjectLabel1", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ServiceObjectLabel2EntityColumn = new EntityColumn(typeof(CompanyInfo), "ServiceObjectLabel2", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ServiceObjectLabel3EntityColumn = new EntityColumn(typeof(CompanyInfo), "ServiceObjectLabel3", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ServiceObjectLabel4EntityColumn = new EntityColumn(typeof(CompanyInfo), "ServiceObjectLabel4", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ServiceObjectLabel5EntityColumn = new EntityColumn(typeof(CompanyInfo), "ServiceObjectLabel5", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ReceiptNotes4LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptNotes4Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ReceiptNotesLongLabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptNotesLongLabel", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn InvUDF1LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "InvUDF1Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn InvUDF2LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "InvUDF2Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn BarcodeOnReceiptEntityColumn = new EntityColumn(typeof(CompanyInfo), "BarcodeOnReceipt", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CompanyOnReceiptEntityColumn = new EntityColumn(typeof(CompanyInfo), "CompanyOnReceipt", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn AllowPOSEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowPOS", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ShowPriceOnPOEntityColumn = new EntityColumn(typeof(CompanyInfo), "ShowPriceOnPO", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn UseDataSourceKeyEntityColumn = new EntityColumn(typeof(CompanyInfo), "UseDataSourceKey", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn AttrLabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "AttrLabel", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CorporateNameEntityColumn = new EntityColumn(typeof(CompanyInfo), "CorporateName", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn InvUDF3LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "InvUDF3Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn InvUDF4LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "InvUDF4Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn InvUDF5LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "InvUDF5Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CustTrackDate1LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustTrackDate1Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CustTrackDate2LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustTrackDate2Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CustTrackDate3LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustTrackDate3Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CustTrackDate4LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustTrackDate4Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CustTrackDate5LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustTrackDate5Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CustUDF1LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustUDF1Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CustUDF2LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustUDF2Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CustUDF3LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustUDF3Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn HistoryCutoffHOEntityColumn = new EntityColumn(typeof(CompanyInfo), "HistoryCutoffHO", typeof(int), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn HistoryCutoffPOSEntityColumn = new EntityColumn(typeof(CompanyInfo), "HistoryCutoffPOS", typeof(int), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CostCode1EntityColumn = new EntityColumn(typeof(CompanyInfo), "CostCode1", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CostCode2EntityColumn = new EntityColumn(typeof(CompanyInfo), "CostCode2", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CostCode3EntityColumn = new EntityColumn(typeof(CompanyInfo), "CostCode3", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CostCode4EntityColumn = new EntityColumn(typeof(CompanyInfo), "CostCode4", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CostCode5EntityColumn = new EntityColumn(typeof(CompanyInfo), "CostCode5", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CostCode6EntityColumn = new EntityColumn(typeof(CompanyInfo), "CostCode6", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CostCode7EntityColumn = new EntityColumn(typeof(CompanyInfo), "CostCode7", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CostCode8EntityColumn = new EntityColumn(typeof(CompanyInfo), "CostCode8", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CostCode9EntityColumn = new EntityColumn(typeof(CompanyInfo), "CostCode9", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CostCode0EntityColumn = new EntityColumn(typeof(CompanyInfo), "CostCode0", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn PingIpAddressEntityColumn = new EntityColumn(typeof(CompanyInfo), "PingIpAddress", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn SalesOrderTrailerEntityColumn = new EntityColumn(typeof(CompanyInfo), "SalesOrderTrailer", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ServiceStatusesEntityColumn = new EntityColumn(typeof(CompanyInfo), "ServiceStatuses", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn AllowRtLoyaltyEntityColumn = new EntityColumn(typeof(CompanyInfo), "AllowRtLoyalty", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CustUdf4LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustUdf4Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CustUdf5LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustUdf5Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CustUdf6LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustUdf6Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CustUdf7LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustUdf7Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CustUdf8LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustUdf8Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn VendUdf1LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "VendUdf1Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn VendUdf2LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "VendUdf2Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn VendUdf3LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "VendUdf3Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn VendUdf4LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "VendUdf4Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn VendUdf5LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "VendUdf5Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn EnableEstimatesEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableEstimates", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn EnableServiceOrdersEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableServiceOrders", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ServiceDisclaimerEntityColumn = new EntityColumn(typeof(CompanyInfo), "ServiceDisclaimer", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn EstimateDisclaimerEntityColumn = new EntityColumn(typeof(CompanyInfo), "EstimateDisclaimer", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn EstimateValidLengthEntityColumn = new EntityColumn(typeof(CompanyInfo), "EstimateValidLength", typeof(int), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn WebOrderAllowedEntityColumn = new EntityColumn(typeof(CompanyInfo), "WebOrderAllowed", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn WebTrackingNumberRequiredEntityColumn = new EntityColumn(typeof(CompanyInfo), "WebTrackingNumberRequired", typeof(int), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ReturnRequiresCustomerEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReturnRequiresCustomer", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CommissionTypeEntityColumn = new EntityColumn(typeof(CompanyInfo), "CommissionType", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn StartDayOfWeekEntityColumn = new EntityColumn(typeof(CompanyInfo), "StartDayOfWeek", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn SaleRequiresCustomerEntityColumn = new EntityColumn(typeof(CompanyInfo), "SaleRequiresCustomer", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn EnableSalesOrdersEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableSalesOrders", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn PoRemarkEntityColumn = new EntityColumn(typeof(CompanyInfo), "PoRemark", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn EnableTransfersEntityColumn = new EntityColumn(typeof(CompanyInfo), "EnableTransfers", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn SoPaymentVoidMethodEntityColumn = new EntityColumn(typeof(CompanyInfo), "SoPaymentVoidMethod", typeof(int), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn MaintenanceThroughEntityColumn = new EntityColumn(typeof(CompanyInfo), "MaintenanceThrough", typeof(DateTime), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn RemotePersistanceEnabledEntityColumn = new EntityColumn(typeof(CompanyInfo), "RemotePersistanceEnabled", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn RemoteBaseUrlEntityColumn = new EntityColumn(typeof(CompanyInfo), "RemoteBaseUrl", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ClearKeyEntityColumn = new EntityColumn(typeof(CompanyInfo), "ClearKey", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ReceiptNotes1LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptNotes1Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ReceiptNotes2LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceiptNotes2Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ReceitpNotes3LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ReceitpNotes3Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn VendUdf6LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "VendUdf6Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn VendUdf7LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "VendUdf7Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn VendUdf8LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "VendUdf8Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CustEmailReqEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustEmailReq", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CustPhoneReqEntityColumn = new EntityColumn(typeof(CompanyInfo), "CustPhoneReq", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ArStatementTrailerEntityColumn = new EntityColumn(typeof(CompanyInfo), "ArStatementTrailer", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ItemLoc1LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ItemLoc1Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ItemLoc2LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ItemLoc2Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ItemLoc3LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ItemLoc3Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ItemLoc4LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ItemLoc4Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ItemLoc5LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ItemLoc5Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ItemLoc6LabelEntityColumn = new EntityColumn(typeof(CompanyInfo), "ItemLoc6Label", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn UseReservedEntityColumn = new EntityColumn(typeof(CompanyInfo), "UseReserved", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+
+    #endregion
     
     /// <summary>
     /// Typed reference to the Metadata.

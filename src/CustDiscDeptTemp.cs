@@ -10,10 +10,9 @@ namespace Model {
 	[global::System.Serializable()]
 	public abstract class CustDiscDeptTemp : CustDiscDeptTempDataRow {
         /// <summary>
-        /// Never created in the code shown, so AddCatg needs it set beforehand or it throws
-        /// NullReferenceException.
+        /// Created empty with the object, so AddCatg can always add to it.
         /// </summary>
-        public List<CustDiscCatgTemp> aCustList;
+        public List<CustDiscCatgTemp> aCustList = new List<CustDiscCatgTemp>();
         protected CustDiscDeptTemp(DataRowBuilder pRowBuilder) : base(pRowBuilder) {}
 
         public static CustDiscDeptTemp Create(PersistenceManager pPersMgr)

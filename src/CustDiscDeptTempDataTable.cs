@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlTypes;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
+using IdeaBlade.Util;
 using Model;
 
 namespace Model

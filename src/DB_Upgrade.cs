@@ -170,7 +170,7 @@ namespace Model {
           string sqlerr = "";
 
           int i = sqlstr.IndexOf("\nGO\r");
-          sqlerr = sqlstr.Substring(0,i);
+          if (i >= 0) sqlerr = sqlstr.Substring(0,i);
           sqlstr = sqlstr.Replace("\nGO\r", "");
 
           oCmd = new OleDbCommand(sqlstr, Conn);

@@ -421,6 +421,40 @@ namespace Model {
             // Placed last, outside the alphabetical order of the rest. This has no effect, because
             // the assignments are independent.
             Customer_DocComment = new EntityRelation(new EntityColumn[] { CustomerDataRow.CustomerCodeEntityColumn }, new EntityColumn[] { DocCommentDataRow.CustomerCodeEntityColumn }, false, "Customer_DocComment");
+            Employee_PayType = new EntityRelation(new EntityColumn[] { EmployeeDataRow.EmployeeIdEntityColumn }, new EntityColumn[] { PayTypeDataRow.EmployeeIdEntityColumn }, false, "Employee_PayType");
+            ChartOfAccounts_COAExport = new EntityRelation(new EntityColumn[] { ChartOfAccountsDataRow.IdEntityColumn }, new EntityColumn[] { COAExportDataRow.COAIdEntityColumn }, false, "ChartOfAccounts_COAExport");
+            Style_Inventory = new EntityRelation(new EntityColumn[] { StyleDataRow.StyleIdEntityColumn }, new EntityColumn[] { InventoryDataRow.StyleIdEntityColumn }, false, "Style_Inventory");
+            Categories_Style = new EntityRelation(new EntityColumn[] { CategoriesDataRow.CategoryCodeEntityColumn }, new EntityColumn[] { StyleDataRow.CategoryCodeEntityColumn }, false, "Categories_Style");
+            Vendor_Style = new EntityRelation(new EntityColumn[] { VendorDataRow.VendorCodeEntityColumn }, new EntityColumn[] { StyleDataRow.VendorCodeEntityColumn }, false, "Vendor_Style");
+            Style_StyleAttr = new EntityRelation(new EntityColumn[] { StyleDataRow.StyleIdEntityColumn }, new EntityColumn[] { StyleAttrDataRow.StyleIdEntityColumn }, false, "Style_StyleAttr");
+            Style_StyleSize = new EntityRelation(new EntityColumn[] { StyleDataRow.StyleIdEntityColumn }, new EntityColumn[] { StyleSizeDataRow.StyleIdEntityColumn }, false, "Style_StyleSize");
+            Inventory_StyleAttr = new EntityRelation(new EntityColumn[] { InventoryDataRow.ItemNumEntityColumn }, new EntityColumn[] { StyleAttrDataRow.ItemNumEntityColumn }, false, "Inventory_StyleAttr");
+            Inventory_StyleSize = new EntityRelation(new EntityColumn[] { InventoryDataRow.ItemNumEntityColumn }, new EntityColumn[] { StyleSizeDataRow.ItemNumEntityColumn }, false, "Inventory_StyleSize");
+            StyleTemplate_StyleTemplateItem = new EntityRelation(new EntityColumn[] { StyleTemplateDataRow.IdEntityColumn }, new EntityColumn[] { StyleTemplateItemDataRow.TemplateIdEntityColumn }, false, "StyleTemplate_StyleTemplateItem");
+            CompanyInfo_StyleTemplateItem = new EntityRelation(new EntityColumn[] { CompanyInfoDataRow.CompanyCodeEntityColumn }, new EntityColumn[] { StyleTemplateItemDataRow.CompanyCodeEntityColumn }, false, "CompanyInfo_StyleTemplateItem");
+            PayTemplateHeader_PayTemplateDetail = new EntityRelation(new EntityColumn[] { PayTemplateHeaderDataRow.PayTemplateIdEntityColumn }, new EntityColumn[] { PayTemplateDetailDataRow.PayTemplateIdEntityColumn }, false, "PayTemplateHeader_PayTemplateDetail");
+            CompanyInfo_PayTemplateHeader = new EntityRelation(new EntityColumn[] { CompanyInfoDataRow.CompanyCodeEntityColumn }, new EntityColumn[] { PayTemplateHeaderDataRow.CompanyCodeEntityColumn }, false, "CompanyInfo_PayTemplateHeader");
+            ExportSet_COAExport = new EntityRelation(new EntityColumn[] { ExportSetDataRow.IdEntityColumn }, new EntityColumn[] { COAExportDataRow.ExportSetIdEntityColumn }, false, "ExportSet_COAExport");
+            ExportSet_COAImport = new EntityRelation(new EntityColumn[] { ExportSetDataRow.IdEntityColumn }, new EntityColumn[] { COAImportDataRow.ExportSetIdEntityColumn }, false, "ExportSet_COAImport");
+            ExportSet_ExportFieldOrder = new EntityRelation(new EntityColumn[] { ExportSetDataRow.IdEntityColumn }, new EntityColumn[] { ExportFieldOrderDataRow.ExportSetIdEntityColumn }, false, "ExportSet_ExportFieldOrder");
+            ExportSet_ExportHistory = new EntityRelation(new EntityColumn[] { ExportSetDataRow.IdEntityColumn }, new EntityColumn[] { ExportHistoryDataRow.ExportSetIdEntityColumn }, false, "ExportSet_ExportHistory");
+            ExportSet_ExportLog = new EntityRelation(new EntityColumn[] { ExportSetDataRow.IdEntityColumn }, new EntityColumn[] { ExportLogDataRow.ExportSetIdEntityColumn }, false, "ExportSet_ExportLog");
+            ExportSet_ExportStores = new EntityRelation(new EntityColumn[] { ExportSetDataRow.IdEntityColumn }, new EntityColumn[] { ExportStoresDataRow.ExportSetIdEntityColumn }, false, "ExportSet_ExportStores");
+            ExportFields_ExportFieldOrder = new EntityRelation(new EntityColumn[] { ExportFieldsDataRow.IdEntityColumn }, new EntityColumn[] { ExportFieldOrderDataRow.FieldIdEntityColumn }, false, "ExportFields_ExportFieldOrder");
+            ExportFiles_ExportFieldOrder = new EntityRelation(new EntityColumn[] { ExportFilesDataRow.IdEntityColumn }, new EntityColumn[] { ExportFieldOrderDataRow.FileNumEntityColumn }, false, "ExportFiles_ExportFieldOrder");
+            Employee_ExportHistory = new EntityRelation(new EntityColumn[] { EmployeeDataRow.EmployeeIdEntityColumn }, new EntityColumn[] { ExportHistoryDataRow.EmployeeIdEntityColumn }, false, "Employee_ExportHistory");
+            Employee_ExportLog = new EntityRelation(new EntityColumn[] { EmployeeDataRow.EmployeeIdEntityColumn }, new EntityColumn[] { ExportLogDataRow.EmployeeIdEntityColumn }, false, "Employee_ExportLog");
+            CompanyInfo_ExportSet = new EntityRelation(new EntityColumn[] { CompanyInfoDataRow.CompanyCodeEntityColumn }, new EntityColumn[] { ExportSetDataRow.CompanyCodeEntityColumn }, false, "CompanyInfo_ExportSet");
+            CompanyInfo_ExportHistory = new EntityRelation(new EntityColumn[] { CompanyInfoDataRow.CompanyCodeEntityColumn }, new EntityColumn[] { ExportHistoryDataRow.CompanyCodeEntityColumn }, false, "CompanyInfo_ExportHistory");
+            CompanyInfo_ExportLog = new EntityRelation(new EntityColumn[] { CompanyInfoDataRow.CompanyCodeEntityColumn }, new EntityColumn[] { ExportLogDataRow.CompanyCodeEntityColumn }, false, "CompanyInfo_ExportLog");
+            CompanyInfo_COAExport = new EntityRelation(new EntityColumn[] { CompanyInfoDataRow.CompanyCodeEntityColumn }, new EntityColumn[] { COAExportDataRow.CompanyCodeEntityColumn }, false, "CompanyInfo_COAExport");
+            CompanyInfo_COAImport = new EntityRelation(new EntityColumn[] { CompanyInfoDataRow.CompanyCodeEntityColumn }, new EntityColumn[] { COAImportDataRow.CompanyCodeEntityColumn }, false, "CompanyInfo_COAImport");
+            COAImport_COAExport = new EntityRelation(new EntityColumn[] { COAImportDataRow.IdEntityColumn }, new EntityColumn[] { COAExportDataRow.COAImportIdEntityColumn }, false, "COAImport_COAExport");
+            CompanyInfo_APPayment = new EntityRelation(new EntityColumn[] { CompanyInfoDataRow.CompanyCodeEntityColumn }, new EntityColumn[] { APPaymentDataRow.CompanyCodeEntityColumn }, false, "CompanyInfo_APPayment");
+            InvGroup_APPayment = new EntityRelation(new EntityColumn[] { InvGroupDataRow.InvGroupIdEntityColumn }, new EntityColumn[] { APPaymentDataRow.InvGroupIdEntityColumn }, false, "InvGroup_APPayment");
+            CompanyLocation_APPayment = new EntityRelation(new EntityColumn[] { CompanyLocationDataRow.LocationIdEntityColumn }, new EntityColumn[] { APPaymentDataRow.LocationIdEntityColumn }, false, "CompanyLocation_APPayment");
+            Vendor_APPayment = new EntityRelation(new EntityColumn[] { VendorDataRow.VendorCodeEntityColumn }, new EntityColumn[] { APPaymentDataRow.VendorCodeEntityColumn }, false, "Vendor_APPayment");
+            Employee_APPayment = new EntityRelation(new EntityColumn[] { EmployeeDataRow.EmployeeIdEntityColumn }, new EntityColumn[] { APPaymentDataRow.EmployeeIdEntityColumn }, false, "Employee_APPayment");
         }
     }
 }

@@ -5,7 +5,6 @@ namespace Model {
 	using System.ComponentModel;
 	using System.Data;
 	using System.Data.Common;
-    using System.Data.SqlClient;
     using System.Data.OleDb;
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;

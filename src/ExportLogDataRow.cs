@@ -4,7 +4,6 @@ namespace Model {
 	using System;
 	using System.ComponentModel;
 	using System.Data;
-    using System.Data.SqlClient;
     using System.Data.OleDb;
 	using System.Xml.Serialization;
 	using IdeaBlade.Util;

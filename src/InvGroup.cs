@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
@@ -37,6 +38,18 @@ namespace Model {
 			get {
 				string lResult = "";
 				try { lResult = Addresses.Address1; }
+				catch { }
+				return lResult;
+			}
+		}
+
+		/// <summary>
+		/// Behaves like Address1, for the address's second line.
+		/// </summary>
+		public String Address2 {
+			get {
+				string lResult = "";
+				try { lResult = Addresses.Address2; }
 				catch { }
 				return lResult;
 			}

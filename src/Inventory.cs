@@ -40,7 +40,7 @@ namespace Model
             m.Sku = mSku;
             m.CreatedBy = CreatedBy;
             m.CreateDate = DateTime.Today;
-            m.Inactive = false;
+            m.Inactive = pInactive;
             m.AvgCost = 0;
             m.LastCost = 0;
             m.TempQty = 0;
@@ -149,6 +149,24 @@ namespace Model
         public decimal? StorePriceTemp { get { return storeprice; } set { storeprice = value; } }
         public decimal OrdQty { get { return ordqty; } set { ordqty = value; } }
         public bool atStore { get { return atstore; } } //is item available at Store?
+
+        /// <summary>
+        /// Company-wide quantity on hand: the sum of the on-hand quantities of the item's store
+        /// records (InvStoreQuantities). A record with no quantity adds nothing.
+        /// </summary>
+        public decimal CompanyQty
+        {
+            get
+            {
+                decimal qty = 0;
+                for (int i = 0; i < this.InvStoreQuantities.Count; i++)
+                {
+                    if (this.InvStoreQuantities[i].LocationOHQty != null)
+                        qty = qty + this.InvStoreQuantities[i].LocationOHQty.Value;
+                }
+                return qty;
+            }
+        }
 
         
         public string VendorName

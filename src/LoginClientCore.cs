@@ -99,7 +99,7 @@ namespace Model {
 		/// <summary>Throw an exception unless pSessionBundle contains a valid AppIdentity..</summary>
 		private void ConfirmReliableAuthentication(SessionBundle pSessionBundle, ILoginCredential pCredential, PersistenceManager pManager) {
 			IIdentity userIdentity = pSessionBundle.Principal.Identity;
-			string errorBase = "Login of '" + pCredential.UserName + "' failed: {0}." + Environment.NewLine + "Please call support.";
+			string errorBase = "Login of '" + (pCredential == null ? null : pCredential.UserName) + "' failed: {0}." + Environment.NewLine + "Please call support.";
 			if (userIdentity is AppIdentity) {// Normal case
 				if (!userIdentity.IsAuthenticated) {
 					throw new Exception(string.Format(errorBase, "not authenticated for unknown reasons"));

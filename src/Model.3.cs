@@ -1,10 +1,9 @@
 using System;
 using System.Data;
+using System.Data.Common;
 using System.Runtime.Serialization;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using DA = IdeaBlade.Persistence.Rdb.RdbDataAdapterMappingInfo;
-using CA = IdeaBlade.Persistence.Rdb.RdbCommandMappingInfo;
 using TA = IdeaBlade.Persistence.Rdb.RdbTableMappingInfo;
 namespace Model { 
 [System.Serializable()]

@@ -13,7 +13,7 @@ namespace Model {
 	///<summary>The concrete <see cref="IdeaBlade.Persistence.EntityTable"/> for the entity <see cref="RMADetail"/>.</summary>
 	[Serializable]
 	[BindingBrowsable(false)]
-	public class RMADetailDataTable : EntityTable, IRdbTable {
+	public partial class RMADetailDataTable : EntityTable, IRdbTable {
 		#region Fields
 		///<summary>Table column for Id</summary>
 		private DataColumn mIdColumn;

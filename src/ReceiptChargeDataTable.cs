@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using IdeaBlade.Persistence.Rdb;
-using IdeaBlade.Persistence.Server;
 using IdeaBlade.Util;
 using IdeaBlade.Persistence;
 

@@ -53,7 +53,7 @@ namespace Model {
 			X.ReturnQty = X.Quantity;
             // Depends on a current user being signed in; the company code always comes from that
             // user, not from the caller.
-            X.CompanyCode = Model.CommonUser.CurrentUser.CompanyCode;
+            X.CompanyCode = CommonUser.CurrentUser.CompanyCode;
             X.Tax = 0;
             X.DiscReason = "";
 
@@ -86,7 +86,7 @@ namespace Model {
             RD.ReturnDetailId = ReturnId;
             RD.ReturnType = ReturnType;
             RD.ReturnQty = Quantity;
-            RD.CompanyCode = Model.CommonUser.CurrentUser.CompanyCode;
+            RD.CompanyCode = CommonUser.CurrentUser.CompanyCode;
             RD.Tax = 0;
             RD.DiscReason = "";
 
@@ -117,7 +117,7 @@ namespace Model {
 
             X.InvGroupId = InvGroupId;
             
-            X.CompanyCode = Model.CommonUser.CurrentUser.CompanyCode;
+            X.CompanyCode = CommonUser.CurrentUser.CompanyCode;
             X.Tax = 0;
             X.DiscReason = "";
 
@@ -148,7 +148,7 @@ namespace Model {
 
             RD.InvGroupId = InvGroupId;
 
-            RD.CompanyCode = Model.CommonUser.CurrentUser.CompanyCode;
+            RD.CompanyCode = CommonUser.CurrentUser.CompanyCode;
             RD.Tax = 0;
             RD.DiscReason = "";
 
@@ -180,7 +180,7 @@ namespace Model {
 
             RD.InvGroupId = InvGroupId;
 
-            RD.CompanyCode = Model.CommonUser.CurrentUser.CompanyCode;
+            RD.CompanyCode = CommonUser.CurrentUser.CompanyCode;
             RD.Tax = 0;
             RD.DiscReason = "";
 
@@ -215,7 +215,7 @@ namespace Model {
 
             X.InvGroupId = InvGroupId;
 
-            X.CompanyCode = Model.CommonUser.CurrentUser.CompanyCode;
+            X.CompanyCode = CommonUser.CurrentUser.CompanyCode;
             X.Tax = 0;
             X.DiscReason = "";
 
@@ -248,7 +248,7 @@ namespace Model {
 
             X.InvGroupId = InvGroupId;
 
-            X.CompanyCode = Model.CommonUser.CurrentUser.CompanyCode;
+            X.CompanyCode = CommonUser.CurrentUser.CompanyCode;
             X.Tax = 0;
             X.DiscReason = "";
 

@@ -219,6 +219,14 @@ namespace Model {
         return mFlashItemNumColumn;
       }
     }
+    private DataColumn mCompanyCodeColumn;
+    public DataColumn CompanyCodeColumn {
+      get {
+        if (mCompanyCodeColumn != null) return mCompanyCodeColumn;
+        mCompanyCodeColumn = GetColumn("CompanyCode", true);
+        return mCompanyCodeColumn;
+      }
+    }
     #endregion 
 
     #region ITableMapping
@@ -236,7 +244,7 @@ namespace Model {
 		// The list uses lowercase "isReversed" for the source column, while the entity column is
 		// "IsReversed"; both this list and the mapping below must stay in step with each other and
 		// with the column properties, or loads will miss columns.
-		info.SourceColumnNames = "\"Id\", \"LocationId\", \"ReceivingNum\", \"ItemNum\", \"ReceiveDateTime\", \"Comment\", \"Quantity\", \"Description\", \"InvGroupId\", \"ModifyDate\", \"isReversed\", \"OldOnHand\", \"OldAvgCost\", \"OldLastCost\", \"Cost\", \"DiscPerc\", \"Freight\", \"OrigCost\", \"ExtCost\", \"Notes\", \"FlashItemNum\" ";
+		info.SourceColumnNames = "\"Id\", \"LocationId\", \"ReceivingNum\", \"ItemNum\", \"ReceiveDateTime\", \"Comment\", \"Quantity\", \"Description\", \"InvGroupId\", \"ModifyDate\", \"isReversed\", \"OldOnHand\", \"OldAvgCost\", \"OldLastCost\", \"Cost\", \"DiscPerc\", \"Freight\", \"OrigCost\", \"ExtCost\", \"Notes\", \"FlashItemNum\", \"CompanyCode\" ";
 		System.Data.Common.DataColumnMappingCollection mappings = info.TableMapping.ColumnMappings;
 		// Clearing first keeps mappings from doubling up if this runs more than once for the same
 		// table.
@@ -264,6 +272,7 @@ namespace Model {
 		mappings.Add("ExtCost", "ExtCost");
 		mappings.Add("Notes", "Notes");
 		mappings.Add("FlashItemNum", "FlashItemNum");
+		mappings.Add("CompanyCode", "CompanyCode");
 		return info;
     }
     /// <summary>
@@ -328,6 +337,8 @@ namespace Model {
       NotesColumn.Caption = "Notes"; 
 
       FlashItemNumColumn.Caption = "FlashItemNum"; 
+
+      CompanyCodeColumn.Caption = "CompanyCode"; 
 
     }
     #endregion 

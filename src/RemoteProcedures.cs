@@ -3,16 +3,11 @@ using System.Security.Permissions;
 using System.Data.Common;
 
 using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.DynamicAssembly;
 using IdeaBlade.Persistence.Rdb;
-using IdeaBlade.Persistence.Rdb.Provider.SqlClient;
 
 using Model.Services.ClientObject;
 
 using System.Security.Principal;
-using IdeaBlade.Persistence.Rdb.Logging;
-using MLite.Configuration;
-using System.Data.SqlClient;
 
 namespace Model{
 // ---------------------------------------------------------------------------

@@ -131,13 +131,13 @@ namespace Model {
         }
 
 		/// <summary>
-		/// Total minus the cached deposit field. The field is zero until TotalDeposits has been
-		/// read, and this property does not refresh it.
+		/// Total minus the deposits (TotalDeposits, which refreshes its cache when the payment
+		/// count changes).
 		/// </summary>
 		public decimal TotalDue {
 			get {
 				decimal total;
-				total = this.Total.Value - totalDeposits;
+				total = this.Total.Value - this.TotalDeposits;
 				return total;
 			}
 		}

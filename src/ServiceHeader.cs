@@ -415,7 +415,7 @@ namespace Model
                     // The label prefix is added only when an estimate is linked, so unlinked
                     // orders show an empty string, not a bare prefix.
                     if (this.EstimateHeaderId.HasValue)
-                        lReturn = "From Estiamte: " + this.EstimateHeader.EstimateNum_Wkst;
+                        lReturn = "From Estimate: " + this.EstimateHeader.EstimateNum_Wkst;
                 }
                 catch { }
 

@@ -1,6 +1,7 @@
 namespace Model {
   using System;
   using System.Data;
+  using System.Data.Common;
   using System.Runtime.Serialization;
   using System.Xml.Serialization;
   using IdeaBlade.Persistence;

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data.SqlTypes;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
+using IdeaBlade.Util;
 
 namespace Model
 {

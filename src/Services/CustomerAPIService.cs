@@ -342,10 +342,7 @@ namespace Model.Services
 
             Predicate<Customer> fCust = delegate(Customer pData) { return qcCust.Contains(pData.CustomerCode); };
             List<Customer> fCus = customerCode.FindAll(fCust);
-            // When no customer matches any receipt, the list is left unchanged and keeps every
-            // customer of the company. Each of those customers then gets a total of zero.
-            if (fCus.Count > 0)
-                customerCode.ReplaceRange(fCus);
+            customerCode.ReplaceRange(fCus);
 
             #endregion
 

@@ -1,12 +1,9 @@
 using System;
 using System.Data.Common;
-using System.Data.SqlClient;
 
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using IdeaBlade.Persistence.Rdb.Logging;
 
-using MLite.Configuration;
 using Model;
 
 namespace Model.Services.ClientObject

@@ -1,0 +1,137 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using System.Runtime.Serialization;
+
+using IdeaBlade.Util;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+
+namespace Model {
+  [BindingBrowsable(false)]
+  [Serializable]
+  public class EmployeeAssignStoreDataTable : EntityTable, IRdbTable {
+
+    public EmployeeAssignStoreDataTable() {
+    }
+    protected EmployeeAssignStoreDataTable(SerializationInfo pInfo, StreamingContext pContext) : base(pInfo, pContext) {
+    }
+    protected override DataRow NewRowFromBuilder(DataRowBuilder pRowBuilder) {
+      return new EmployeeAssignStore(pRowBuilder);
+    }
+    protected override Type GetRowType() {
+      return typeof(EmployeeAssignStore);
+    }
+    public override string DataSourceKeyName {
+      get { return "default"; }
+    }
+
+    // Column Id
+    private DataColumn mIdColumn;
+    public DataColumn IdColumn {
+      get {
+        if ((mIdColumn != null)) return mIdColumn;
+        mIdColumn = GetColumn("Id", true);
+        return mIdColumn;
+      }
+    }
+
+    // Column CompanyCode
+    private DataColumn mCompanyCodeColumn;
+    public DataColumn CompanyCodeColumn {
+      get {
+        if ((mCompanyCodeColumn != null)) return mCompanyCodeColumn;
+        mCompanyCodeColumn = GetColumn("CompanyCode", true);
+        return mCompanyCodeColumn;
+      }
+    }
+
+    // Column EmployeeId
+    private DataColumn mEmployeeIdColumn;
+    public DataColumn EmployeeIdColumn {
+      get {
+        if ((mEmployeeIdColumn != null)) return mEmployeeIdColumn;
+        mEmployeeIdColumn = GetColumn("EmployeeId", true);
+        return mEmployeeIdColumn;
+      }
+    }
+
+    // Column InvGroupId
+    private DataColumn mInvGroupIdColumn;
+    public DataColumn InvGroupIdColumn {
+      get {
+        if ((mInvGroupIdColumn != null)) return mInvGroupIdColumn;
+        mInvGroupIdColumn = GetColumn("InvGroupId", true);
+        return mInvGroupIdColumn;
+      }
+    }
+
+    // Column CreateDate
+    private DataColumn mCreateDateColumn;
+    public DataColumn CreateDateColumn {
+      get {
+        if ((mCreateDateColumn != null)) return mCreateDateColumn;
+        mCreateDateColumn = GetColumn("CreateDate", true);
+        return mCreateDateColumn;
+      }
+    }
+
+    // Column ModifyDate
+    private DataColumn mModifyDateColumn;
+    public DataColumn ModifyDateColumn {
+      get {
+        if ((mModifyDateColumn != null)) return mModifyDateColumn;
+        mModifyDateColumn = GetColumn("ModifyDate", true);
+        return mModifyDateColumn;
+      }
+    }
+
+    // Column Inactive
+    private DataColumn mInactiveColumn;
+    public DataColumn InactiveColumn {
+      get {
+        if ((mInactiveColumn != null)) return mInactiveColumn;
+        mInactiveColumn = GetColumn("Inactive", true);
+        return mInactiveColumn;
+      }
+    }
+
+    protected override TableMappingInfo CreateTableMappingInfo() {
+      RdbTableMappingInfo _mappingInfo = new RdbTableMappingInfo(this);
+      _mappingInfo.SourceOwnerName = "dbo";
+      _mappingInfo.SourceTableName = "EmployeeAssignStore";
+      _mappingInfo.ConcurrencyColumnName = "";
+      _mappingInfo.SourceColumnNames =
+        "\"Id\", \"CompanyCode\", \"EmployeeId\", \"InvGroupId\", \"CreateDate\", " +
+        "\"ModifyDate\", \"Inactive\" ";
+      DataColumnMappingCollection mappings = _mappingInfo.TableMapping.ColumnMappings;
+      mappings.Clear();
+      mappings.Add("Id", "Id");
+      mappings.Add("CompanyCode", "CompanyCode");
+      mappings.Add("EmployeeId", "EmployeeId");
+      mappings.Add("InvGroupId", "InvGroupId");
+      mappings.Add("CreateDate", "CreateDate");
+      mappings.Add("ModifyDate", "ModifyDate");
+      mappings.Add("Inactive", "Inactive");
+      return _mappingInfo;
+    }
+
+    protected override void UpdateTableMappingInfo() {
+      base.UpdateTableMappingInfo();
+      TableMappingInfo.ColumnInsertMap["CreateDate"] = "GetDate()";
+      TableMappingInfo.ColumnInsertMap["ModifyDate"] = "GetDate()";
+      TableMappingInfo.ColumnUpdateMap["ModifyDate"] = "GetDate()";
+    }
+
+    public override void InitColumnProperties() {
+      base.InitColumnProperties();
+      IdColumn.Caption = "Id";
+      CompanyCodeColumn.Caption = "CompanyCode";
+      EmployeeIdColumn.Caption = "EmployeeId";
+      InvGroupIdColumn.Caption = "InvGroupId";
+      CreateDateColumn.Caption = "CreateDate";
+      ModifyDateColumn.Caption = "ModifyDate";
+      InactiveColumn.Caption = "Inactive";
+    }
+  }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Data;
+
+namespace Model {
+  [Serializable]
+  public sealed class Loyalty : LoyaltyDataRow {
+
+    private Loyalty() : this(null) {
+    }
+    public Loyalty(DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+    }
+  }
+}
