@@ -127,8 +127,8 @@ namespace Model
             String strCurFile = "";
             try
             {
-                string sSourcePath = @"C:\inetpub\wwwroot\FrontEndV1\bin";
-                string sDestPath = @"ftp://203.0.113.10/FrontEndV1/bin/";
+                string sSourcePath = Environment.GetEnvironmentVariable("MODEL_FRONTEND_FOLDER") ?? @"C:\inetpub\wwwroot\FrontEndV1\bin";
+                string sDestPath = Environment.GetEnvironmentVariable("MODEL_FRONTEND_FTP") ?? @"ftp://203.0.113.10/FrontEndV1/bin/";
                 string sUser = "ftpuser";
                 string sPassword = "<ftp-password>";
 

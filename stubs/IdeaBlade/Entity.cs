@@ -3,6 +3,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 
 namespace IdeaBlade.Persistence {
 
@@ -103,11 +104,7 @@ namespace IdeaBlade.Persistence {
 
     /// <summary>The children through the relation that the manager holds.</summary>
     protected ReadOnlyEntityList<T> GetManagedChildren<T>(EntityRelation pRelation) where T : Entity {
-      EntityList<T> children = new EntityList<T>();
-      foreach (Entity child in RequireManager().FindChildren(this, pRelation)) {
-        children.Add((T)child);
-      }
-      return new ReadOnlyEntityList<T>(children);
+      return new ReadOnlyEntityList<T>(new EntityList<T>(RequireManager().FindChildren(this, pRelation).Cast<T>()));
     }
 
     private PersistenceManager RequireManager() {

@@ -122,10 +122,6 @@ namespace IdeaBlade.Persistence {
       base.OnRowDeleted(pArgs);
     }
 
-    internal Type RowType {
-      get { return GetRowType(); }
-    }
-
     /// <summary>Makes the table ready for a manager: its columns, primary key and column properties.</summary>
     internal void Initialize(PersistenceManager pManager, Type pEntityType) {
       PersistenceManager = pManager;
@@ -148,7 +144,7 @@ namespace IdeaBlade.Persistence {
 
     /// <summary>The public static EntityColumn fields of the row type and its bases, the most derived
     /// first.</summary>
-    internal static List<EntityColumn> EntityColumnsOf(Type pRowType) {
+    private static List<EntityColumn> EntityColumnsOf(Type pRowType) {
       List<EntityColumn> result = new List<EntityColumn>();
       for (Type type = pRowType; type != null && type != typeof(Entity); type = type.BaseType) {
         foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly)) {

@@ -7,7 +7,6 @@ using System.Data.Common;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Text;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using Microsoft.Data.Sqlite;
@@ -15,6 +14,7 @@ using Microsoft.Data.Sqlite;
 namespace IdeaBlade.Persistence {
 
   public partial class PersistenceManager {
+    private static readonly HashSet<Assembly> msRelationAssemblies = new HashSet<Assembly>();
     private const string NotConnectedMessage = "Save failed - This PersistenceManager is not currently connected - Reconnect before attempting to save";
 
     #region Reading
@@ -100,15 +100,19 @@ namespace IdeaBlade.Persistence {
       mDataSet.AcceptChanges();
     }
 
-    /// <summary>Relations are known once made: run the static constructors of the entity assemblies'
-    /// classes that hold EntityRelation fields.</summary>
+    /// <summary>Relations are known once made: run (once per assembly) the static constructors of the
+    /// entity assemblies' classes that hold EntityRelation fields.</summary>
     private void RunRelationInitializers() {
-      foreach (Assembly assembly in mTablesByEntityType.Keys.Select(type => type.Assembly).Distinct()) {
-        foreach (Type type in LoadableTypes(assembly)) {
-          if (type.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.DeclaredOnly)
-            .Any(field => field.FieldType == typeof(EntityRelation))) {
-            RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+      foreach (Assembly assembly in mTablesByEntityType.Keys.Select(type => type.Assembly).Distinct().ToList()) {
+        lock (msRelationAssemblies) {
+          if (msRelationAssemblies.Contains(assembly)) continue;
+          foreach (Type type in LoadableTypes(assembly)) {
+            if (type.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.DeclaredOnly)
+              .Any(field => field.FieldType == typeof(EntityRelation))) {
+              RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+            }
           }
+          msRelationAssemblies.Add(assembly);
         }
       }
     }

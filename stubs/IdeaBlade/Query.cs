@@ -168,6 +168,7 @@ namespace IdeaBlade.Persistence.Rdb {
       OuterColumns = outerIsParent ? pRelation.ParentColumns : pRelation.ChildColumns;
       InnerColumns = outerIsParent ? pRelation.ChildColumns : pRelation.ParentColumns;
     }
+
     /// <summary>The columns of the outer (querying) row.</summary>
     internal EntityColumn[] OuterColumns { get; }
     /// <summary>The columns of the subquery's rows that must equal the outer columns.</summary>
