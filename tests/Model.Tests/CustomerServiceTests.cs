@@ -59,7 +59,7 @@ namespace Model.Tests {
       store.DisplayName = name;
       store.CompanyCode = company;
       CompanyLocation location = pm.CreateEntity<CompanyLocation>();
-      location.LocationId = locationId;
+      location["LocationId"] = locationId; // a key the Model only reads
       location.AddToManager();
       location.CompanyCode = company;
       location.InvGroupId = store.InvGroupId;
@@ -98,10 +98,10 @@ namespace Model.Tests {
 
     private static Inventory AddItem(PersistenceManager pm, long company, string vendorCode, string categoryCode, Departments department) {
       Vendor vendor = pm.CreateEntity<Vendor>();
-      vendor.VendorCode = vendorCode;
+      vendor["VendorCode"] = vendorCode;
       vendor.AddToManager();
       Categories category = pm.CreateEntity<Categories>();
-      category.CategoryCode = categoryCode;
+      category["CategoryCode"] = categoryCode;
       category.AddToManager();
       Inventory item = Inventory.Create(pm, "Item of " + vendorCode, "SKU-" + vendorCode, company, 0, false, CommonUser.CurrentUser.EmployeeId);
       item.VendorCode = vendorCode;
