@@ -200,11 +200,13 @@ namespace IdeaBlade.Persistence {
       return parent ?? NullEntity(parentTable);
     }
 
-    /// <summary>The held entities whose relation columns hold the parent's key.</summary>
+    /// <summary>The held entities whose relation columns hold the parent's key. When the child table
+    /// has not been read and the default strategy allows, it is read once first.</summary>
     internal List<Entity> FindChildren(Entity pParent, EntityRelation pRelation) {
       RowKey key = KeyOf(pParent, pRelation.ParentColumns);
       if (key.HasNull) return new List<Entity>();
       EntityTable childTable = GetTable(pRelation.ChildType);
+      if (DefaultQueryStrategy != QueryStrategy.CacheOnly && !childTable.HasBeenRead) ReadTable(childTable);
       return childTable.RowsWith(DataColumns(childTable, pRelation.ChildColumns), key).Cast<Entity>().ToList();
     }
 

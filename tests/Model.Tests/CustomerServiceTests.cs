@@ -11,13 +11,14 @@ namespace Model.Tests {
     /// <summary>Two customers of the signed-in company: Ann in Springfield IL (zip 10001, credit 25,
     /// added today, one receipt today in store North of 30 for an item of vendor V1, department
     /// "Tools", category CAT1) and Bob in Shelbyville KY (zip 20002, credit 100, added 60 days ago, one
-    /// receipt 20 days ago in store South of 200 for an item of vendor V2, department "Garden",
+    /// receipt 100 days ago in store South of 200 for an item of vendor V2, department "Garden",
     /// category CAT2). Saved, then loaded into a new manager, as the service's callers do.</summary>
     private sealed class Shop {
       public PersistenceManager Pm;
       public int Company;
       public long North, South, Tools, Garden;
       public string Ann, Bob;
+      public long BobCode;
     }
 
     private static Shop MakeShop(TestDb db) {
@@ -31,7 +32,7 @@ namespace Model.Tests {
       Customer ann = AddCustomer(pm, company, "Ann", "Springfield", "IL", "10001", 25m, DateTime.Now);
       Customer bob = AddCustomer(pm, company, "Bob", "Shelbyville", "KY", "20002", 100m, DateTime.Now.AddDays(-60));
       AddSale(pm, ann, "L1", 1, north, AddItem(pm, company, "V1", "CAT1", tools), 30m, DateTime.Now);
-      AddSale(pm, bob, "L2", 2, south, AddItem(pm, company, "V2", "CAT2", garden), 200m, DateTime.Now.AddDays(-20));
+      AddSale(pm, bob, "L2", 2, south, AddItem(pm, company, "V2", "CAT2", garden), 200m, DateTime.Now.AddDays(-100));
       pm.SaveChanges();
 
       var loaded = new PersistenceManager();
@@ -48,7 +49,8 @@ namespace Model.Tests {
       loaded.GetEntities<InvGroup>(QueryStrategy.Normal);
       return new Shop {
         Pm = loaded, Company = (int)company, North = north.InvGroupId, South = south.InvGroupId,
-        Tools = tools.DepartmentCode, Garden = garden.DepartmentCode, Ann = ann.CustomerId, Bob = bob.CustomerId
+        Tools = tools.DepartmentCode, Garden = garden.DepartmentCode, Ann = ann.CustomerId, Bob = bob.CustomerId,
+        BobCode = bob.CustomerCode
       };
     }
 
@@ -170,12 +172,12 @@ namespace Model.Tests {
     public void ItemSearchesMatchTheLinesOfReceiptsInTheDateRange() {
       using var db = new TestDb();
       Shop s = MakeShop(db);
-      DateTime from = DateTime.Today.AddDays(-30), to = DateTime.Today;
+      DateTime from = DateTime.Today.AddDays(-120), to = DateTime.Today;
 
       Assert.Equal(new[] { s.Ann }, Ids(CustomerAPIService.GetCustomerByVendor(from, to, new List<string> { "V1" }, AnyStore, s.Company, s.Pm)));
       Assert.Equal(new[] { s.Bob }, Ids(CustomerAPIService.GetCustomerByVendor(from, to, new List<string>(), new List<int> { (int)s.South }, s.Company, s.Pm)));
-      Assert.Empty(CustomerAPIService.GetCustomerByVendor(from, DateTime.Today.AddDays(-21), new List<string>(), AnyStore, s.Company, s.Pm));
-      Assert.Equal(new[] { s.Bob }, Ids(CustomerAPIService.GetCustomerByVendor(DateTime.Today.AddDays(-20), DateTime.Today.AddDays(-20), new List<string>(), AnyStore, s.Company, s.Pm)));
+      Assert.Empty(CustomerAPIService.GetCustomerByVendor(from, DateTime.Today.AddDays(-101), new List<string>(), AnyStore, s.Company, s.Pm));
+      Assert.Equal(new[] { s.Bob }, Ids(CustomerAPIService.GetCustomerByVendor(DateTime.Today.AddDays(-100), DateTime.Today.AddDays(-100), new List<string>(), AnyStore, s.Company, s.Pm)));
 
       Assert.Equal(new[] { s.Bob }, Ids(CustomerAPIService.GetCustomerByDepartment(from, to, new List<int> { (int)s.Garden }, AnyStore, s.Company, s.Pm)));
       Assert.Empty(CustomerAPIService.GetCustomerByDepartment(from, to, new List<int> { (int)s.Tools }, new List<int> { (int)s.South }, s.Company, s.Pm));
@@ -188,11 +190,11 @@ namespace Model.Tests {
     public void SalesHistoryTotalsThePeriodAndKeepsTheAmountRange() {
       using var db = new TestDb();
       Shop s = MakeShop(db);
-      DateTime from = DateTime.Today.AddDays(-30), to = DateTime.Today;
+      DateTime from = DateTime.Today.AddDays(-120), to = DateTime.Today;
 
-      IList<cCustomer> lastWeek = CustomerAPIService.GetCustomerBySalesHistory(0m, 0m, 7, from, to, AnyStore, s.Company, s.Pm);
-      Assert.Equal(new[] { s.Ann }, Ids(lastWeek));
-      Assert.Equal(30m, lastWeek[0].TotalSales);
+      IList<cCustomer> lastDays = CustomerAPIService.GetCustomerBySalesHistory(0m, 0m, 90, from, to, AnyStore, s.Company, s.Pm);
+      Assert.Equal(new[] { s.Ann }, Ids(lastDays));
+      Assert.Equal(30m, lastDays[0].TotalSales);
       Assert.Equal(new[] { s.Ann, s.Bob }, Ids(CustomerAPIService.GetCustomerBySalesHistory(0m, 0m, 91, from, to, AnyStore, s.Company, s.Pm)));
 
       IList<cCustomer> big = CustomerAPIService.GetCustomerBySalesHistory(100m, 0m, 0, from, to, AnyStore, s.Company, s.Pm);
@@ -201,6 +203,12 @@ namespace Model.Tests {
       Assert.Equal(new[] { s.Ann }, Ids(CustomerAPIService.GetCustomerBySalesHistory(0m, 100m, 0, from, to, AnyStore, s.Company, s.Pm)));
       Assert.Equal(new[] { s.Bob }, Ids(CustomerAPIService.GetCustomerBySalesHistory(30m, 200m, 0, from, to, new List<int> { (int)s.South }, s.Company, s.Pm)));
       Assert.Empty(CustomerAPIService.GetCustomerBySalesHistory(31m, 199m, 0, from, to, AnyStore, s.Company, s.Pm));
+
+      // A refund today puts Bob's last-week total below zero: a zero lower bound leaves him out.
+      ReceiptHeader refund = ReceiptHeader.Create(s.Pm, "L2", 3);
+      refund.CustomerCode = s.BobCode;
+      refund.Total = -250m;
+      Assert.Equal(new[] { s.Ann }, Ids(CustomerAPIService.GetCustomerBySalesHistory(0m, 100m, 7, from, to, AnyStore, s.Company, s.Pm)));
     }
 
     [Fact]

@@ -53,7 +53,8 @@ namespace Model.Tests {
       box.IsUOMSubItem = true;
       box.UOMParentItemNum = item.ItemNum;
       box.UOMQtyMultiplyer = 12m;
-      InvStoreQuantity.Create(db.Pm, "S1", 7L, item.ItemNum, 5L, company, 1, 9, true);
+      InvStoreQuantity store = InvStoreQuantity.Create(db.Pm, "S1", 7L, item.ItemNum, 5L, company, 1, 9, true);
+      InvSN.Create(db.Pm, company, store.Id, null, "SN-1", 7L, item.ItemNum);
       InvStoreQuantity.Create(db.Pm, "S2", item.ItemNum, 8L, 3L, company);
       db.Pm.SaveChanges();
 
@@ -66,6 +67,7 @@ namespace Model.Tests {
       Assert.Equal(item.ItemNum, s1.ItemNum);
       Assert.Equal(5m, s1.LocationOHQty);
       Assert.NotNull(s1.LastRcvd);
+      Assert.Equal("SN-1", Assert.Single(s1.InvSNs).Sn);
       Assert.True(readItem.GetStoreQtyRecord(pm, company, 9L).IsNullEntity);
 
       readBox.SetOnHandTempQty(pm, company, 7L);

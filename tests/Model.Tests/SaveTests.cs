@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using IdeaBlade.Util;
 using Microsoft.Data.Sqlite;
 using Model;
 
@@ -27,41 +29,34 @@ namespace Model.Tests {
       Assert.False(read.IsNullEntity);
       Assert.Equal(1001L, read.EstimateNum);
       Assert.Equal(new long[] { 4, 5 }, read.EstimateDetails.Select(detail => detail.Id).OrderBy(id => id));
-      Assert.Equal(new long[] { 501, 502 }, read.EstimateDetails.Select(detail => detail.ItemNum).OrderBy(num => num));
-      Assert.Equal(101L, NextGlobalId(db));
+      Assert.Equal(new long?[] { 501, 502 }, read.EstimateDetails.Select(detail => detail.ItemNum).OrderBy(num => num));
+      Assert.Equal(101L, Execute(db, "SELECT NextId FROM NextId WHERE Name = 'GLOBAL'"));
     }
 
     [Fact]
     public void AFailedSaveRollsBackAndThrows() {
       using var db = new TestDb();
-      db.SignIn();
-      CompanyLocation store = db.Pm.CreateEntity<CompanyLocation>();
-      store.AddToManager();
-      store.LocationId = "S1";
-      db.Pm.SaveChanges();
+      Employee clerk = db.SignIn();
+      Execute(db, "DELETE FROM Employee");
 
-      // A second manager adds a company (saved first, as the parent) and a store with a taken code.
-      var pm = new PersistenceManager();
-      CompanyInfo company = db.AddCompany(pm);
+      // The new company is written first (the parent); the update of the clerk, whose row is gone, fails.
+      CompanyInfo company = db.AddCompany(db.Pm);
       company.CompanyName = "Second Company";
-      CompanyLocation duplicate = pm.CreateEntity<CompanyLocation>();
-      duplicate.AddToManager();
-      duplicate.LocationId = "S1";
-      duplicate.CompanyCode = company.CompanyCode;
+      clerk.CompanyCode = company.CompanyCode;
+      var ex = Assert.Throws<PersistenceManagerSaveException>(() => db.Pm.SaveChanges());
 
-      var ex = Assert.Throws<PersistenceManagerSaveException>(() => pm.SaveChanges());
-      Assert.IsType<SqliteException>(ex.SaveResult.Exception);
-      Assert.True(pm.HasChanges());
+      Assert.IsType<IdeaBladeException>(ex.SaveResult.Exception);
+      Assert.True(db.Pm.HasChanges());
       Assert.Empty(new PersistenceManager().GetEntities<CompanyInfo>(
         new RdbQuery(typeof(CompanyInfo), CompanyInfoDataRow.CompanyNameEntityColumn, EntityQueryOp.EQ, "Second Company")));
     }
 
-    private static long NextGlobalId(TestDb pDb) {
+    private static object Execute(TestDb pDb, string pSql) {
       using var connection = new SqliteConnection("Data Source=" + pDb.FileName);
       connection.Open();
       using var command = connection.CreateCommand();
-      command.CommandText = "SELECT NextId FROM NextId WHERE Name = 'GLOBAL'";
-      return (long)command.ExecuteScalar();
+      command.CommandText = pSql;
+      return command.ExecuteScalar();
     }
   }
 }
