@@ -10,6 +10,15 @@ namespace Model.Tests {
       using var db = new TestDb();
       Employee user = db.SignIn();
       long company = db.Company.CompanyCode;
+      InvGroup store = db.Pm.CreateEntity<InvGroup>();
+      db.Pm.GenerateId(store, InvGroupDataRow.InvGroupIdEntityColumn);
+      store.AddToManager();
+      store.DisplayName = "Main ";
+      CompanyLocation wkst = db.Pm.CreateEntity<CompanyLocation>();
+      wkst["LocationId"] = "W1";
+      wkst.AddToManager();
+      wkst.StoreNum = "12";
+      wkst.InvGroupId = store.InvGroupId;
       Inventory item = Inventory.Create(db.Pm, "Shirt", "SH-1", company, 0, false, user.EmployeeId);
       item.Description2 = "Blue ";
       item.Price = 20m;
@@ -39,6 +48,8 @@ namespace Model.Tests {
       Assert.Equal(4m, read.ReturnableQty);
       Assert.Equal(27.90m, read.SubTotalAdj);
       Assert.Equal("clerk", read.CashierUserName);
+      Assert.Equal("Main", read.StoreName);
+      Assert.Equal("12-100", read.ReceiptNumFull);
 
       ReceiptDetail readShirt = pm.GetEntity<ReceiptDetail>(new PrimaryKey(typeof(ReceiptDetail), shirt.Id));
       Assert.Equal("SH-1", readShirt.Barcode);
@@ -60,6 +71,7 @@ namespace Model.Tests {
       ReceiptCharge readCharge = Assert.Single(readTender.ReceiptCharges);
       Assert.Equal(27.90m, readCharge.Amount);
       Assert.Equal("4242", readCharge.CardLast4);
+      Assert.Equal("12", readCharge.WkstName);
       Assert.NotNull(readCharge.CreateDate);
       EpsSignature sig = Assert.Single(pm.GetEntities<EpsSignature>(new RdbQuery(typeof(EpsSignature))));
       Assert.Equal("XXXXXXXXXXXX4242", sig.MaskedCardNumber);
@@ -95,6 +107,41 @@ namespace Model.Tests {
       Assert.False(readAudit.IsPaidOff);
       Assert.Equal(0m, readAudit.PaidOffAmount);
       Assert.NotNull(readAudit.ModifyDate);
+    }
+
+    [Fact]
+    public void PackageLineRecordsItsPackItemsFromTheGroup() {
+      using var db = new TestDb();
+      Employee user = db.SignIn();
+      long company = db.Company.CompanyCode;
+      Inventory package = Inventory.Create(db.Pm, "Kit box", "PK-1", company, 0, false, user.EmployeeId);
+      package.IsPackage = true;
+      Inventory part = Inventory.Create(db.Pm, "Battery ", "BT-1", company, 0, false, user.EmployeeId);
+      PackagesGroup group = db.Pm.CreateEntity<PackagesGroup>();
+      db.Pm.GenerateId(group, PackagesGroupDataRow.IdEntityColumn);
+      group.AddToManager();
+      group.ItemNum = package.ItemNum;
+      group.Quantity = 2;
+      PackagesItem choice = db.Pm.CreateEntity<PackagesItem>();
+      db.Pm.GenerateId(choice, PackagesItemDataRow.IdEntityColumn);
+      choice.AddToManager();
+      choice.PackagesGroupId = group.Id;
+      choice.ItemNum = part.ItemNum;
+      ReceiptHeader header = ReceiptHeader.Create(db.Pm, "W1", 8);
+      ReceiptDetail line = ReceiptDetail.Create(db.Pm, header, package, 7L, 1m);
+      PackagesGroup lineGroup = Assert.Single(line.PackagesGroups);
+      ReceiptPackItem packItem = ReceiptPackItem.Create(db.Pm, line.Id, part.ItemNum, 7L, lineGroup);
+      db.Pm.SaveChanges();
+
+      var pm = new PersistenceManager();
+      ReceiptPackItem read = pm.GetEntity<ReceiptPackItem>(new PrimaryKey(typeof(ReceiptPackItem), packItem.Id));
+      pm.GetEntities<PackagesItem>(new RdbQuery(typeof(PackagesItem)));
+      Assert.Equal(line.Id, read.ReceiptDetailId);
+      Assert.Equal(group.Id, read.PackageGroupId);
+      Assert.Equal(2L, read.Quantity);
+      Assert.Equal("Battery", read.Description);
+      Assert.Equal("BT-1", read.ItemNumber);
+      Assert.Equal(part.ItemNum, Assert.Single(read.PackageItems).ItemNum);
     }
 
     [Fact]
