@@ -146,6 +146,21 @@ namespace Model {
       OnPropertyChanged(new PropertyChangedEventArgs("SaleCouponHeader"));
     }
 
+    [RelationProperty("Employee_SODetail", QueryDirection.ParentQuery)]
+    public virtual Employee Employee {
+      get {
+        Employee interceptVal;
+        if (GetInterceptor("Employee", new PropertyGetterCore<Employee>(GetEmployeeImpl), out interceptVal))
+          return interceptVal;
+        else
+          return GetEmployeeImpl();
+      }
+    }
+
+    private Employee GetEmployeeImpl() {
+      return this.GetParent<Employee>(EntityRelations.Employee_SODetail, PersistenceManager.DefaultQueryStrategy);
+    }
+
     #endregion
 
     #region Child Properties

@@ -352,6 +352,21 @@ namespace Model {
       OnPropertyChanged(new PropertyChangedEventArgs("SaleCouponHeader"));
     }
 
+    [RelationProperty("CompanyInfo_SOHeader", QueryDirection.ParentQuery)]
+    public virtual CompanyInfo CompanyInfo {
+      get {
+        CompanyInfo interceptVal;
+        if (GetInterceptor("CompanyInfo", new PropertyGetterCore<CompanyInfo>(GetCompanyInfoImpl), out interceptVal))
+          return interceptVal;
+        else
+          return GetCompanyInfoImpl();
+      }
+    }
+
+    private CompanyInfo GetCompanyInfoImpl() {
+      return this.GetParent<CompanyInfo>(EntityRelations.CompanyInfo_SOHeader, PersistenceManager.DefaultQueryStrategy);
+    }
+
     #endregion
 
     #region Child Properties

@@ -52,6 +52,25 @@ namespace Model {
       get { return false; }
     }
 
+    #region Parent Properties
+
+    [RelationProperty("CompanyInfo_ServiceItem", QueryDirection.ParentQuery)]
+    public virtual CompanyInfo CompanyInfo {
+      get {
+        CompanyInfo interceptVal;
+        if (GetInterceptor("CompanyInfo", new PropertyGetterCore<CompanyInfo>(GetCompanyInfoImpl), out interceptVal))
+          return interceptVal;
+        else
+          return GetCompanyInfoImpl();
+      }
+    }
+
+    private CompanyInfo GetCompanyInfoImpl() {
+      return this.GetParent<CompanyInfo>(EntityRelations.CompanyInfo_ServiceItem, PersistenceManager.DefaultQueryStrategy);
+    }
+
+    #endregion
+
     #region Child Properties
 
     [RelationProperty("ServiceItem_EstimateWork", QueryDirection.ChildQuery)]

@@ -52,6 +52,70 @@ namespace Model {
       get { return false; }
     }
 
+    #region Parent Properties
+
+    [RelationProperty("CompanyInfo_ServiceTender", QueryDirection.ParentQuery)]
+    public virtual CompanyInfo CompanyInfo {
+      get {
+        CompanyInfo interceptVal;
+        if (GetInterceptor("CompanyInfo", new PropertyGetterCore<CompanyInfo>(GetCompanyInfoImpl), out interceptVal))
+          return interceptVal;
+        else
+          return GetCompanyInfoImpl();
+      }
+    }
+
+    private CompanyInfo GetCompanyInfoImpl() {
+      return this.GetParent<CompanyInfo>(EntityRelations.CompanyInfo_ServiceTender, PersistenceManager.DefaultQueryStrategy);
+    }
+
+    [RelationProperty("Employee_ServiceTender", QueryDirection.ParentQuery)]
+    public virtual Employee Employee {
+      get {
+        Employee interceptVal;
+        if (GetInterceptor("Employee", new PropertyGetterCore<Employee>(GetEmployeeImpl), out interceptVal))
+          return interceptVal;
+        else
+          return GetEmployeeImpl();
+      }
+    }
+
+    private Employee GetEmployeeImpl() {
+      return this.GetParent<Employee>(EntityRelations.Employee_ServiceTender, PersistenceManager.DefaultQueryStrategy);
+    }
+
+    [RelationProperty("ServiceHeader_ServiceTender", QueryDirection.ParentQuery)]
+    public virtual ServiceHeader ServiceHeader {
+      get {
+        ServiceHeader interceptVal;
+        if (GetInterceptor("ServiceHeader", new PropertyGetterCore<ServiceHeader>(GetServiceHeaderImpl), out interceptVal))
+          return interceptVal;
+        else
+          return GetServiceHeaderImpl();
+      }
+    }
+
+    private ServiceHeader GetServiceHeaderImpl() {
+      return this.GetParent<ServiceHeader>(EntityRelations.ServiceHeader_ServiceTender, PersistenceManager.DefaultQueryStrategy);
+    }
+
+    [RelationProperty("CompanyLocation_ServiceTender", QueryDirection.ParentQuery)]
+    public virtual CompanyLocation CompanyLocation {
+      get {
+        CompanyLocation interceptVal;
+        if (GetInterceptor("CompanyLocation", new PropertyGetterCore<CompanyLocation>(GetCompanyLocationImpl), out interceptVal))
+          return interceptVal;
+        else
+          return GetCompanyLocationImpl();
+      }
+    }
+
+    private CompanyLocation GetCompanyLocationImpl() {
+      return this.GetParent<CompanyLocation>(EntityRelations.CompanyLocation_ServiceTender, PersistenceManager.DefaultQueryStrategy);
+    }
+
+    #endregion
+
     #region Child Properties
 
     [RelationProperty("ServiceTender_ServiceCharge", QueryDirection.ChildQuery)]

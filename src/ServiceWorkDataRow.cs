@@ -90,6 +90,51 @@ namespace Model {
       OnPropertyChanged(new PropertyChangedEventArgs("ServiceHeader"));
     }
 
+    [RelationProperty("CompanyInfo_ServiceWork", QueryDirection.ParentQuery)]
+    public virtual CompanyInfo CompanyInfo {
+      get {
+        CompanyInfo interceptVal;
+        if (GetInterceptor("CompanyInfo", new PropertyGetterCore<CompanyInfo>(GetCompanyInfoImpl), out interceptVal))
+          return interceptVal;
+        else
+          return GetCompanyInfoImpl();
+      }
+    }
+
+    private CompanyInfo GetCompanyInfoImpl() {
+      return this.GetParent<CompanyInfo>(EntityRelations.CompanyInfo_ServiceWork, PersistenceManager.DefaultQueryStrategy);
+    }
+
+    [RelationProperty("ServiceItem_ServiceWork", QueryDirection.ParentQuery)]
+    public virtual ServiceItem ServiceItem {
+      get {
+        ServiceItem interceptVal;
+        if (GetInterceptor("ServiceItem", new PropertyGetterCore<ServiceItem>(GetServiceItemImpl), out interceptVal))
+          return interceptVal;
+        else
+          return GetServiceItemImpl();
+      }
+    }
+
+    private ServiceItem GetServiceItemImpl() {
+      return this.GetParent<ServiceItem>(EntityRelations.ServiceItem_ServiceWork, PersistenceManager.DefaultQueryStrategy);
+    }
+
+    [RelationProperty("ServiceIntake_ServiceWork", QueryDirection.ParentQuery)]
+    public virtual ServiceIntake ServiceIntake {
+      get {
+        ServiceIntake interceptVal;
+        if (GetInterceptor("ServiceIntake", new PropertyGetterCore<ServiceIntake>(GetServiceIntakeImpl), out interceptVal))
+          return interceptVal;
+        else
+          return GetServiceIntakeImpl();
+      }
+    }
+
+    private ServiceIntake GetServiceIntakeImpl() {
+      return this.GetParent<ServiceIntake>(EntityRelations.ServiceIntake_ServiceWork, PersistenceManager.DefaultQueryStrategy);
+    }
+
     #endregion
 
     #region Id

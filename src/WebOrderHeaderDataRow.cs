@@ -79,6 +79,100 @@ namespace Model {
       get { return false; }
     }
 
+    #region Parent Properties
+
+    [RelationProperty("Addresses_WebOrderHeader", QueryDirection.ParentQuery)]
+    public virtual Addresses Addresses {
+      get {
+        Addresses interceptVal;
+        if (GetInterceptor("Addresses", new PropertyGetterCore<Addresses>(GetAddressesImpl), out interceptVal))
+          return interceptVal;
+        else
+          return GetAddressesImpl();
+      }
+    }
+
+    private Addresses GetAddressesImpl() {
+      return this.GetParent<Addresses>(EntityRelations.Addresses_WebOrderHeader, PersistenceManager.DefaultQueryStrategy);
+    }
+
+    [RelationProperty("Addresses_WebOrderHeader_1", QueryDirection.ParentQuery)]
+    public virtual Addresses Addresses_1 {
+      get {
+        Addresses interceptVal;
+        if (GetInterceptor("Addresses_1", new PropertyGetterCore<Addresses>(GetAddresses_1Impl), out interceptVal))
+          return interceptVal;
+        else
+          return GetAddresses_1Impl();
+      }
+    }
+
+    private Addresses GetAddresses_1Impl() {
+      return this.GetParent<Addresses>(EntityRelations.Addresses_WebOrderHeader_1, PersistenceManager.DefaultQueryStrategy);
+    }
+
+    [RelationProperty("CompanyInfo_WebOrderHeader", QueryDirection.ParentQuery)]
+    public virtual CompanyInfo CompanyInfo {
+      get {
+        CompanyInfo interceptVal;
+        if (GetInterceptor("CompanyInfo", new PropertyGetterCore<CompanyInfo>(GetCompanyInfoImpl), out interceptVal))
+          return interceptVal;
+        else
+          return GetCompanyInfoImpl();
+      }
+    }
+
+    private CompanyInfo GetCompanyInfoImpl() {
+      return this.GetParent<CompanyInfo>(EntityRelations.CompanyInfo_WebOrderHeader, PersistenceManager.DefaultQueryStrategy);
+    }
+
+    [RelationProperty("Customer_WebOrderHeader", QueryDirection.ParentQuery)]
+    public virtual Customer Customer {
+      get {
+        Customer interceptVal;
+        if (GetInterceptor("Customer", new PropertyGetterCore<Customer>(GetCustomerImpl), out interceptVal))
+          return interceptVal;
+        else
+          return GetCustomerImpl();
+      }
+    }
+
+    private Customer GetCustomerImpl() {
+      return this.GetParent<Customer>(EntityRelations.Customer_WebOrderHeader, PersistenceManager.DefaultQueryStrategy);
+    }
+
+    [RelationProperty("Employee_WebOrderHeader", QueryDirection.ParentQuery)]
+    public virtual Employee Employee {
+      get {
+        Employee interceptVal;
+        if (GetInterceptor("Employee", new PropertyGetterCore<Employee>(GetEmployeeImpl), out interceptVal))
+          return interceptVal;
+        else
+          return GetEmployeeImpl();
+      }
+    }
+
+    private Employee GetEmployeeImpl() {
+      return this.GetParent<Employee>(EntityRelations.Employee_WebOrderHeader, PersistenceManager.DefaultQueryStrategy);
+    }
+
+    [RelationProperty("InvGroup_WebOrderHeader", QueryDirection.ParentQuery)]
+    public virtual InvGroup InvGroup {
+      get {
+        InvGroup interceptVal;
+        if (GetInterceptor("InvGroup", new PropertyGetterCore<InvGroup>(GetInvGroupImpl), out interceptVal))
+          return interceptVal;
+        else
+          return GetInvGroupImpl();
+      }
+    }
+
+    private InvGroup GetInvGroupImpl() {
+      return this.GetParent<InvGroup>(EntityRelations.InvGroup_WebOrderHeader, PersistenceManager.DefaultQueryStrategy);
+    }
+
+    #endregion
+
     #region Child Properties
 
     [RelationProperty("WebOrderHeader_POHeader", QueryDirection.ChildQuery)]

@@ -44,6 +44,25 @@ namespace Model {
       get { return false; }
     }
 
+    #region Parent Properties
+
+    [RelationProperty("CompanyInfo_WebShippingMethod", QueryDirection.ParentQuery)]
+    public virtual CompanyInfo CompanyInfo {
+      get {
+        CompanyInfo interceptVal;
+        if (GetInterceptor("CompanyInfo", new PropertyGetterCore<CompanyInfo>(GetCompanyInfoImpl), out interceptVal))
+          return interceptVal;
+        else
+          return GetCompanyInfoImpl();
+      }
+    }
+
+    private CompanyInfo GetCompanyInfoImpl() {
+      return this.GetParent<CompanyInfo>(EntityRelations.CompanyInfo_WebShippingMethod, PersistenceManager.DefaultQueryStrategy);
+    }
+
+    #endregion
+
     #region Id
 
     [EditorBrowsable(EditorBrowsableState.Advanced)]

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using Model;
 using Model.Services;
 using Model.Services.ClientObject;
@@ -224,11 +225,11 @@ namespace Model.Tests {
       Assert.True(CustomerAPIService.ChangeOrInsertCustomers(customers, s.Pm));
 
       var pm = new PersistenceManager();
-      Customer saved = pm.GetEntities<Customer>(new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(Customer), CustomerDataRow.CustomerIdEntityColumn, EntityQueryOp.EQ, s.Ann))[0];
+      Customer saved = pm.GetEntities<Customer>(new RdbQuery(typeof(Customer), CustomerDataRow.CustomerIdEntityColumn, EntityQueryOp.EQ, s.Ann))[0];
       Assert.Equal("Anna", saved.FirstName);
       Assert.Equal("Capital City", saved.Addresses.ZipCodes.City);
       Assert.Equal("Springfield", saved.Addresses.City);
-      Customer bob = pm.GetEntities<Customer>(new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(Customer), CustomerDataRow.CustomerIdEntityColumn, EntityQueryOp.EQ, s.Bob))[0];
+      Customer bob = pm.GetEntities<Customer>(new RdbQuery(typeof(Customer), CustomerDataRow.CustomerIdEntityColumn, EntityQueryOp.EQ, s.Bob))[0];
       Assert.Equal(("Bob", "Shelbyville"), (bob.FirstName, bob.Addresses.ZipCodes.City));
     }
 
@@ -247,8 +248,7 @@ namespace Model.Tests {
       db.Pm.SaveChanges();
 
       Assert.Equal(new[] { "North", "South" }, CommonService.GetStores(company).Select(store => store.DisplayName).OrderBy(n => n).ToArray());
-      IList<cZipCode> zips = CommonService.GetZipCodes(company);
-      Assert.Equal(new[] { "10001" }, zips.Select(zip => zip.Zip).ToArray());
+      Assert.Equal(new[] { "10001" }, CommonService.GetZipCodes(company).Select(zip => zip.Zip).ToArray());
       Assert.Equal(new[] { "20002" }, CommonService.GetZipCodes(other.CompanyCode).Select(zip => zip.Zip).ToArray());
     }
   }

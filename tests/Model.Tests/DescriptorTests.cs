@@ -30,16 +30,5 @@ namespace Model.Tests {
       // A customer with no address reads null through the same path.
       Assert.Null(city.GetValue(Customer.Create(pm, db.Company.CompanyCode, user.EmployeeId)));
     }
-
-    [Fact]
-    public void APathMissingOnItsEntityFailsOnlyWhenRead() {
-      // WebOrderHeader has no Addresses property; its descriptor is still made, beside working ones.
-      AdaptedPropertyDescriptor missing = EntityPropertyDescriptors.WebOrderHeader.Addresses.City;
-      Assert.Equal(typeof(object), missing.PropertyType);
-      Assert.Equal(typeof(object), EntityPropertyDescriptors.ServiceItem.CompanyInfo.PropertyType);
-      var pm = new PersistenceManager(false);
-      Assert.Throws<ArgumentException>(() => missing.GetValue(pm.CreateEntity<WebOrderHeader>()));
-      Assert.Equal(typeof(string), EntityPropertyDescriptors.Customer.Addresses.City.PropertyType);
-    }
   }
 }
