@@ -14,6 +14,7 @@ namespace Model {
     public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(SOPayment), "Amount", typeof(decimal), true, false, false, DataSourceAccessType.ReadWrite);
     public static readonly EntityColumn PaymentDateEntityColumn = new EntityColumn(typeof(SOPayment), "PaymentDate", typeof(DateTime), true, false, false, DataSourceAccessType.ReadWrite);
     public static readonly EntityColumn TenderIdEntityColumn = new EntityColumn(typeof(SOPayment), "TenderId", typeof(long), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn TenderTypeEntityColumn = new EntityColumn(typeof(SOPayment), "TenderType", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
     public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(SOPayment), "CreateDate", typeof(DateTime), true, false, false, DataSourceAccessType.ReadWrite);
     public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SOPayment), "ModifyDate", typeof(DateTime), true, false, false, DataSourceAccessType.ReadWrite);
     public static readonly EntityColumn TaxEntityColumn = new EntityColumn(typeof(SOPayment), "Tax", typeof(decimal), true, false, false, DataSourceAccessType.ReadWrite);
@@ -255,6 +256,39 @@ namespace Model {
 
     private void SetTenderIdImpl(long? value) {
       SetColumnValue(TenderIdColumn, value);
+    }
+
+    #endregion
+
+    #region TenderType
+
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [BindingBrowsable(false)]
+    public virtual DataColumn TenderTypeColumn {
+      get { return this.TypedTable.TenderTypeColumn; }
+    }
+
+    [DBDataType(typeof(string))]
+    public virtual string TenderType {
+      get {
+        string interceptVal;
+        if (GetInterceptor("TenderType", new PropertyGetterCore<string>(GetTenderTypeImpl), out interceptVal))
+          return interceptVal;
+        else
+          return this.GetTenderTypeImpl();
+      }
+      set {
+        if (!SetInterceptor("TenderType", value, new PropertySetterCore<string>(SetTenderTypeImpl)))
+          this.SetTenderTypeImpl(value);
+      }
+    }
+
+    private string GetTenderTypeImpl() {
+      return (string)GetColumnValue(TenderTypeColumn, typeof(string), true);
+    }
+
+    private void SetTenderTypeImpl(string value) {
+      SetColumnValue(TenderTypeColumn, value);
     }
 
     #endregion

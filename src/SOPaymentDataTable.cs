@@ -76,6 +76,16 @@ namespace Model {
       }
     }
 
+    // Column TenderType
+    private DataColumn mTenderTypeColumn;
+    public DataColumn TenderTypeColumn {
+      get {
+        if ((mTenderTypeColumn != null)) return mTenderTypeColumn;
+        mTenderTypeColumn = GetColumn("TenderType", true);
+        return mTenderTypeColumn;
+      }
+    }
+
     // Column CreateDate
     private DataColumn mCreateDateColumn;
     public DataColumn CreateDateColumn {
@@ -153,8 +163,8 @@ namespace Model {
       _mappingInfo.ConcurrencyColumnName = "";
       _mappingInfo.SourceColumnNames =
         "\"Id\", \"SOId\", \"Amount\", \"PaymentDate\", \"TenderId\", " +
-        "\"CreateDate\", \"ModifyDate\", \"Tax\", \"CompanyCode\", \"LocationId\", " +
-        "\"IsVoided\", \"OfflineCardType\" ";
+        "\"TenderType\", \"CreateDate\", \"ModifyDate\", \"Tax\", \"CompanyCode\", " +
+        "\"LocationId\", \"IsVoided\", \"OfflineCardType\" ";
       DataColumnMappingCollection mappings = _mappingInfo.TableMapping.ColumnMappings;
       mappings.Clear();
       mappings.Add("Id", "Id");
@@ -162,6 +172,7 @@ namespace Model {
       mappings.Add("Amount", "Amount");
       mappings.Add("PaymentDate", "PaymentDate");
       mappings.Add("TenderId", "TenderId");
+      mappings.Add("TenderType", "TenderType");
       mappings.Add("CreateDate", "CreateDate");
       mappings.Add("ModifyDate", "ModifyDate");
       mappings.Add("Tax", "Tax");
@@ -186,6 +197,7 @@ namespace Model {
       AmountColumn.Caption = "Amount";
       PaymentDateColumn.Caption = "PaymentDate";
       TenderIdColumn.Caption = "TenderId";
+      TenderTypeColumn.Caption = "TenderType";
       CreateDateColumn.Caption = "CreateDate";
       ModifyDateColumn.Caption = "ModifyDate";
       TaxColumn.Caption = "Tax";

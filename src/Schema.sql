@@ -1816,6 +1816,7 @@ CREATE TABLE "SOPayment" (
   "Amount" NUMERIC,
   "PaymentDate" TEXT,
   "TenderId" INTEGER,
+  "TenderType" TEXT,
   "CreateDate" TEXT,
   "ModifyDate" TEXT,
   "Tax" NUMERIC,

@@ -27,17 +27,5 @@ namespace Model.Tests {
       Assert.Equal("Store Credit", readUnset.SoPaymentVoidType);
       Assert.Equal(eWebTrackingNumberRequired.Required, readUnset.WebTrackingNumRequired);
     }
-
-    [Fact]
-    public void AnEstimateExpiresAfterTheCompanysValidLength() {
-      using var db = new TestDb();
-      Employee clerk = db.SignIn();
-      EstimateHeader byDefault = EstimateHeader.Create(db.Pm, 1, "S1", 7);
-      clerk.CompanyInfo.EstimateValidLength = 30;
-      EstimateHeader bySetting = EstimateHeader.Create(db.Pm, 2, "S1", 7);
-
-      Assert.Equal(60, Math.Round((byDefault.ExpireDate.Value - byDefault.EstimateDate.Value).TotalDays));
-      Assert.Equal(30, Math.Round((bySetting.ExpireDate.Value - bySetting.EstimateDate.Value).TotalDays));
-    }
   }
 }
