@@ -17,16 +17,6 @@ namespace IdeaBlade.Persistence {
 
     public event PropertyChangedEventHandler PropertyChanged;
 
-    /// <summary>The entity's table; each row class hides it with its own typed table.</summary>
-    public EntityTable TypedTable {
-      get { return (EntityTable)Table; }
-    }
-
-    /// <summary>Each row class hides this to name its table type (the manager looks for the hiding one).</summary>
-    public static Type GetTableType() {
-      throw new NotSupportedException("An entity class names its table type with its own static GetTableType()");
-    }
-
     /// <summary>The manager whose table holds this entity.</summary>
     public PersistenceManager PersistenceManager {
       get {
