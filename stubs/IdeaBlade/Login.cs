@@ -13,12 +13,10 @@ namespace IdeaBlade.Persistence {
     public LoginCredential(string pUserName, string pPassword, string pDomain) {
       UserName = pUserName;
       Password = pPassword;
-      Domain = pDomain;
     }
 
     public string UserName { get; }
     public string Password { get; }
-    public string Domain { get; }
   }
 
   /// <summary>Checks a credential for PersistenceManager.Login. The Model holds the one non-abstract
