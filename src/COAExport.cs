@@ -71,7 +71,7 @@ namespace Model {
 
         // Gives an empty string when no import record is linked, matching the case where
         // COAImportId was created as null.
-        if (COAImport != null && !COAImport.IsNullEntity)
+        if (COAImport != null)
           result = this.COAImport.AccountNumber;
         return result;
       }

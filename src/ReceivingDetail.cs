@@ -45,6 +45,7 @@ string Description) {
       entity.Description = Description;
       entity.IsReversed = false;
 	  entity.FlashItemNum = "";
+      entity.CompanyCode = CommonUser.CurrentUser.CompanyCode;
 
       entity.AddToManager();
       return entity;
@@ -73,6 +74,7 @@ long InvGroupId) {
       entity.Description = Description;
 	  entity.InvGroupId = InvGroupId;
       entity.IsReversed = false;
+      entity.CompanyCode = CommonUser.CurrentUser.CompanyCode;
 
       entity.AddToManager();
       return entity;

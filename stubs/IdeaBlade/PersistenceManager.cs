@@ -214,11 +214,16 @@ namespace IdeaBlade.Persistence {
       return (Entity)pTable.RowsWith(DataColumns(pTable, pColumns), pKey).FirstOrDefault();
     }
 
-    /// <summary>The type's null entity: every column DBNull, in no table's rows, one per table.</summary>
+    /// <summary>The type's null entity, in no table's rows, one per table: its text columns read "",
+    /// its value columns that allow no null the type's default; the others stay DBNull.</summary>
     private Entity NullEntity(EntityTable pTable) {
       Entity result;
       if (!mNullEntities.TryGetValue(pTable, out result)) {
         result = (Entity)pTable.NewRow();
+        foreach (DataColumn column in pTable.Columns) {
+          if (column.DataType == typeof(string)) result[column] = "";
+          else if (column.DataType.IsValueType && !column.AllowDBNull) result[column] = Activator.CreateInstance(column.DataType);
+        }
         result.IsNullEntity = true;
         mNullEntities.Add(pTable, result);
       }

@@ -69,7 +69,6 @@ namespace Model.Tests {
     private static ReceivingDetail Receive(TestDb pDb, Inventory pItem, long pNumber, DateTime pWhen, decimal pQuantity, decimal pExtCost, decimal pOldAvgCost) {
       ReceivingHeader header = ReceivingHeader.CreateMisc(pDb.Pm, "S1", pNumber, 0, CommonUser.CurrentUser.EmployeeId, "1");
       ReceivingDetail detail = ReceivingDetail.Create(pDb.Pm, "S1", pNumber, pItem.ItemNum, pQuantity, "", pItem.Description, 7L);
-      detail.CompanyCode = pDb.Company.CompanyCode;
       detail.ReceiveDateTime = pWhen;
       detail.Cost = pExtCost / pQuantity;
       detail.ExtCost = pExtCost;

@@ -167,6 +167,13 @@ namespace Model.Tests {
       DateTime today = DateTime.Today;
       Assert.Equal(new[] { s.Ann }, Ids(CustomerAPIService.GetCustomerAddedByDateRamge(today, today, s.Company, s.Pm)));
       Assert.Equal(new[] { s.Bob }, Ids(CustomerAPIService.GetCustomerAddedByDateRamge(today.AddDays(-60), today.AddDays(-1), s.Company, s.Pm)));
+
+      // A customer made without an address is listed beside the others, its address fields empty.
+      Customer.Create(s.Pm, s.Company, CommonUser.CurrentUser.EmployeeId).CustomerId = "C-Cy";
+      IList<cCustomer> all = CustomerAPIService.GetAllCustomers(s.Company, s.Pm);
+      Assert.Equal(new[] { s.Ann, s.Bob, "C-Cy" }, Ids(all));
+      cCustomer cy = all.Single(c => c.CustomerId == "C-Cy");
+      Assert.Equal(("", ""), (cy.Address1, cy.City));
     }
 
     [Fact]

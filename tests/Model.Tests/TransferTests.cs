@@ -29,6 +29,18 @@ namespace Model.Tests {
     }
 
     [Fact]
+    public void ATransferToAMissingStoreShowsAnEmptyDestinationName() {
+      using var db = new TestDb();
+      Employee user = db.SignIn();
+      long company = db.Company.CompanyCode;
+      long source = PurchasingTests.AddStore(db.Pm, company, "S1", "North").InvGroupId.Value;
+      TransferHeader transfer = TransferHeader.Create(db.Pm, "S1", company, user.EmployeeId, source, source + 1000);
+      db.Pm.SaveChanges();
+
+      Assert.Equal("", Read(transfer).StoreNameDestination);
+    }
+
+    [Fact]
     public void ADefectTransferNumbersByStationAndTotalsItsLines() {
       using var db = new TestDb();
       Employee user = db.SignIn();
