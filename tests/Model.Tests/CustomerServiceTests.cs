@@ -169,11 +169,14 @@ namespace Model.Tests {
       Assert.Equal(new[] { s.Bob }, Ids(CustomerAPIService.GetCustomerAddedByDateRamge(today.AddDays(-60), today.AddDays(-1), s.Company, s.Pm)));
 
       // A customer made without an address is listed beside the others, its address fields empty.
-      Customer.Create(s.Pm, s.Company, CommonUser.CurrentUser.EmployeeId).CustomerId = "C-Cy";
+      Customer noAddress = Customer.Create(s.Pm, s.Company, CommonUser.CurrentUser.EmployeeId);
+      noAddress.CustomerId = "C-Cy";
       IList<cCustomer> all = CustomerAPIService.GetAllCustomers(s.Company, s.Pm);
       Assert.Equal(new[] { s.Ann, s.Bob, "C-Cy" }, Ids(all));
       cCustomer cy = all.Single(c => c.CustomerId == "C-Cy");
       Assert.Equal(("", ""), (cy.Address1, cy.City));
+      Customer ann = s.Pm.GetEntities<Customer>(QueryStrategy.Normal).Single(c => c.CustomerId == s.Ann);
+      Assert.Equal(("Springfield, IL 10001", ""), (ann.CityStateZip, noAddress.CityStateZip));
     }
 
     [Fact]
