@@ -98,17 +98,17 @@ namespace Model {
       get {
         decimal totalAmt = 0.0m;
         try {
-          totalAmt = this.OneDollarCount.Value * 1;
-          totalAmt += this.FiveDollarCount.Value * 5;
-          totalAmt += this.TenDollarCount.Value * 10;
-          totalAmt += this.TwentyDollarCount.Value * 20;
-          totalAmt += this.FiftyDollarCount.Value * 50;
-          totalAmt += this.OneHundredDollarCount.Value * 100;
-          totalAmt += this.OneCentCount.Value * 0.01m;
-          totalAmt += this.FiveCentCount.Value * 0.05m;
-          totalAmt += this.TenCentCount.Value * 0.10m;
-          totalAmt += this.TwentyFiveCentCount.Value * 0.25m;
-          totalAmt += this.OtherDenomCount.Value;
+          totalAmt = this.OneDollarCount.GetValueOrDefault() * 1;
+          totalAmt += this.FiveDollarCount.GetValueOrDefault() * 5;
+          totalAmt += this.TenDollarCount.GetValueOrDefault() * 10;
+          totalAmt += this.TwentyDollarCount.GetValueOrDefault() * 20;
+          totalAmt += this.FiftyDollarCount.GetValueOrDefault() * 50;
+          totalAmt += this.OneHundredDollarCount.GetValueOrDefault() * 100;
+          totalAmt += this.OneCentCount.GetValueOrDefault() * 0.01m;
+          totalAmt += this.FiveCentCount.GetValueOrDefault() * 0.05m;
+          totalAmt += this.TenCentCount.GetValueOrDefault() * 0.10m;
+          totalAmt += this.TwentyFiveCentCount.GetValueOrDefault() * 0.25m;
+          totalAmt += this.OtherDenomCount.GetValueOrDefault();
         } catch {
         }
         return totalAmt;

@@ -12,6 +12,7 @@ namespace Model.Tests {
       CashDrawerCount count = CashDrawerCount.Create(db.Pm, 7L, "W1", user.EmployeeId);
       count.OneDollarCount = 3;
       count.FiveDollarCount = 2;
+      count.TenDollarCount = null;       // a column left empty counts as none
       count.TwentyDollarCount = 4;
       count.OneHundredDollarCount = 1;
       count.OneCentCount = 7;
