@@ -49,10 +49,10 @@ namespace Model {
         //Get all Histories in in this set which have a cutoff time
         //Find the latest cutoff time and return it
         DateTime result = new DateTime();
-        // Reads EndDateTime.Value on every history, so a history with no end time throws here
-        // rather than being skipped.
+        // Reads EndDateTime.Value on every history that has one; a history with no end time
+        // is skipped.
         foreach (ExportHistory eh in this.ExportHistories) {
-          if (eh.EndDateTime.Value > result)
+          if (eh.EndDateTime.HasValue && eh.EndDateTime.Value > result)
             result = eh.EndDateTime.Value;
         }
 
