@@ -35,9 +35,8 @@ public static SODetail Create(PersistenceManager pPersMgr, long aItemNum, long a
 	lNew.Notes = "";
 	lNew.FlashDescription = "";
 	lNew.FlashItemNum = "";
-	// This stores 0, not null, so on a new line OrigPrice does not follow Price until it is set to
-	// null or to another value.
-	lNew.OrigPrice = 0;
+	// This stores null, so on a new line OrigPrice follows Price until it is set to another value.
+	lNew.OrigPrice = null;
 
 	// The entity is added to the manager only after all defaults are set.
 	lNew.AddToManager();

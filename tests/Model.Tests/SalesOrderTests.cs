@@ -32,7 +32,6 @@ namespace Model.Tests {
       SODetail line = SODetail.Create(db.Pm, item.ItemNum, 3);
       line.SOId = order.Id;
       line.Price = 45m;
-      line.OrigPrice = null;             // no original price: it follows Price
       line.ExtPrice = 135m;
       order.SubTotal = 135m;
       order.Tax = 15m;
