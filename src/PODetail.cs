@@ -138,7 +138,7 @@ namespace Model
                 var lPrice = new decimal(0);
                 try
                 {
-                    lPrice = Inventory.Price.Value;
+                    lPrice = Inventory.Price.GetValueOrDefault();
                     var lInvQty = new EntityList<InvStoreQuantity>();
                     // The inventory's store quantities are copied into a local list so they can be
                     // searched with a predicate.
