@@ -277,17 +277,25 @@ public class PooledNumericIdGenerator : IIdGenerator
 
     protected virtual void GetPoolInfoCollection()
     {
-        lock (msSyncLock)
+        try
         {
-            // The dictionary is replaced before it is filled. If the read fails partway, later
-            // calls see a partial, non-null collection and do not reload it.
-            mPoolInfoCollection = new Dictionary<string, PoolInfo>();
-            ReadPoolInfoFromDatabase();
-        }
+            lock (msSyncLock)
+            {
+                // The dictionary is replaced before it is filled. If the read or the validation
+                // fails, the collection is cleared so that later calls load it again.
+                mPoolInfoCollection = new Dictionary<string, PoolInfo>();
+                ReadPoolInfoFromDatabase();
+            }
 
-        // This runs outside the lock. An empty table or a missing GLOBAL row stops every later id
-        // request with an exception.
-        ValidatePoolInfoCollection();
+            // This runs outside the lock. An empty table or a missing GLOBAL row stops the id
+            // request with an exception.
+            ValidatePoolInfoCollection();
+        }
+        catch
+        {
+            mPoolInfoCollection = null;
+            throw;
+        }
     }
 
 
