@@ -259,7 +259,7 @@ namespace Model {
               try {
                   // SubTotal minus the receipt discount, and minus tax as well when the prices
                   // include tax. For example, 100 − 10 − 8 gives 82.
-                  d = (decimal)SubTotal - (decimal)ReceiptDiscAmt;
+                  d = (decimal)SubTotal - (ReceiptDiscAmt != null ? (decimal)ReceiptDiscAmt : 0.00M);
                   if (IsTaxInclusive == true)
                       d = d - (decimal)Tax;
               } catch {

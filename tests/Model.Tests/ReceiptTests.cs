@@ -47,6 +47,11 @@ namespace Model.Tests {
       Assert.Equal(2m, read.TotalItemCount);
       Assert.Equal(4m, read.ReturnableQty);
       Assert.Equal(27.90m, read.SubTotalAdj);
+      ReceiptHeader taxIncluded = ReceiptHeader.Create(db.Pm, "W1", 101);
+      taxIncluded.SubTotal = 108m;
+      taxIncluded.Tax = 8m;
+      taxIncluded.IsTaxInclusive = true;
+      Assert.Equal(100m, taxIncluded.SubTotalAdj);
       Assert.Equal("clerk", read.CashierUserName);
       Assert.Equal("Main", read.StoreName);
       Assert.Equal("12-100", read.ReceiptNumFull);
