@@ -45,22 +45,24 @@ public class RemoteProcedures {
     public static object CheckNewItemSkuNumber(IPrincipal pPrincipal,
       PersistenceManager aPersMgr, params object[] pArgs) {
 
+        string lNewSku = string.Empty;
         if ( pArgs.Length > 1 ) {
             long pCompanyCode = (long)pArgs[0];
             long pItemCode = (long)pArgs[1];
 
             RemoteProcedures remote = new RemoteProcedures();
             remote.GenerateNewSku(aPersMgr, pCompanyCode, pItemCode);
+            lNewSku = remote.rNewSku;
         }
 
-        return rNewSku;
+        return lNewSku;
     }
 
     #endregion
 
     #region Local Variables
 
-    static string rNewSku = string.Empty;
+    string rNewSku = string.Empty;
     // current database connection
     private PersistenceManager mPersMgr;
     // current receiving header being processed
@@ -108,6 +110,7 @@ public class RemoteProcedures {
         } else {
             q.AddClause("ReceiveDateTime", EntityQueryOp.GE, aDetail.ReceiveDateTime);
         }
+        q.AddOrderBy(ReceivingDetailDataRow.ReceiveDateTimeEntityColumn);
         lReceive.ReplaceRange(mPersMgr.GetEntities<ReceivingDetail>(q));
 
         // current calculated cost
@@ -189,6 +192,7 @@ public class RemoteProcedures {
                     if (pmEx.SaveResult.Exception.ToString() == "Save failed - This PersistenceManager is not currently connected - Reconnect before attempting to save") {
                         // don't save then
                     } else {
+                        throw;
                     }
                 }
             } else {

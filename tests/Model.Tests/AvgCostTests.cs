@@ -46,8 +46,9 @@ namespace Model.Tests {
       location.CompanyCode = company;
       Inventory item = Inventory.Create(db.Pm, "Boot", "100", company, 0, false, user.EmployeeId);
       InvStoreQuantity.Create(db.Pm, "S1", item.ItemNum, 7L, 10L, company);
-      ReceivingDetail first = Receive(db, item, 1, DateTime.Today.AddDays(-2), 5m, 50m, 4m);
+      // entered out of date order: the later receiving is stored first
       ReceivingDetail later = Receive(db, item, 2, DateTime.Today.AddDays(-1), 10m, 200m, 9m);
+      ReceivingDetail first = Receive(db, item, 1, DateTime.Today.AddDays(-2), 5m, 50m, 4m);
       db.Pm.SaveChanges();
 
       var pm = new PersistenceManager();
