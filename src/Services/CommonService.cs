@@ -8,8 +8,8 @@ using IdeaBlade.Util;
 namespace Model.Services
 {
     /// <summary>
-    /// All members are static and share one persistence manager and two cached lists, so concurrent
-    /// calls can interfere.
+    /// All members are static and share one persistence manager and two cached lists; each list is
+    /// locked while it is filled and copied, so concurrent calls take turns.
     /// </summary>
     public class CommonService
     {
@@ -19,17 +19,20 @@ namespace Model.Services
             groupStoreQuery.AddClause(InvGroupDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, companyCode);
             // ReplaceRange swaps the whole shared list, so results from an earlier call are
             // discarded; an unknown company yields an empty list.
-            mStores.ReplaceRange(mPersMgr.GetEntities<InvGroup>(groupStoreQuery));
-            
             IList<cStore> retvals= new List<cStore>();
-            foreach(InvGroup group in mStores)
+            lock (mStores)
             {
-                // Only the id and display name are copied into client objects, so callers never
-                // hold the entities themselves.
-                cStore holdvalue = new cStore();
-                holdvalue.ID = group.InvGroupId;
-                holdvalue.DisplayName = group.DisplayName;
-                retvals.Add(holdvalue);
+                mStores.ReplaceRange(mPersMgr.GetEntities<InvGroup>(groupStoreQuery));
+            
+                foreach(InvGroup group in mStores)
+                {
+                    // Only the id and display name are copied into client objects, so callers never
+                    // hold the entities themselves.
+                    cStore holdvalue = new cStore();
+                    holdvalue.ID = group.InvGroupId;
+                    holdvalue.DisplayName = group.DisplayName;
+                    retvals.Add(holdvalue);
+                }
             }
 
             return retvals;
@@ -40,15 +43,18 @@ namespace Model.Services
             RdbQuery zipQuery = new RdbQuery(typeof(ZipCodes));
             zipQuery.AddClause(ZipCodesDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, companyCode);
             // Same replace-then-copy pattern as GetStores, using the shared mZipCodes list.
-            mZipCodes.ReplaceRange(mPersMgr.GetEntities<ZipCodes>(zipQuery));
-
             IList<cZipCode> retvals = new List<cZipCode>();
-            foreach (ZipCodes zip in mZipCodes)
+            lock (mZipCodes)
             {
-                cZipCode holdvalue = new cZipCode();
-                holdvalue.ID = zip.Id;
-                holdvalue.Zip = zip.Zip;
-                retvals.Add(holdvalue);
+                mZipCodes.ReplaceRange(mPersMgr.GetEntities<ZipCodes>(zipQuery));
+
+                foreach (ZipCodes zip in mZipCodes)
+                {
+                    cZipCode holdvalue = new cZipCode();
+                    holdvalue.ID = zip.Id;
+                    holdvalue.Zip = zip.Zip;
+                    retvals.Add(holdvalue);
+                }
             }
 
             return retvals;
