@@ -108,22 +108,21 @@ namespace Model
         public decimal Price
         {
             get { return price; }
-            // decimal.Round with no digits argument rounds to a whole number using banker's
-            // rounding, so 2.5 is stored as 2 and 3.5 as 4. Cents are lost.
-            set { price = decimal.Round(value); }
+            // decimal.Round to two digits keeps the cents and rounds a midpoint to the even cent,
+            // as the other report rows do.
+            set { price = decimal.Round(value, 2); }
         }
         public decimal Cost
         {
             get { return cost; }
-            // Cost is rounded to a whole number in the same way as Price.
-            set { cost = decimal.Round(value); }
+            // Cost is rounded to the cent in the same way as Price.
+            set { cost = decimal.Round(value, 2); }
         }
         public decimal ExtPrice
         {
             get { return extprice; }
-            // ExtPrice is rounded in the same way, so a stored value is not always Price times
-            // QtySold. For example, 2.4 times 3 is 7.2, stored as 7.
-            set { extprice = decimal.Round(value); }
+            // ExtPrice is rounded in the same way, so 2.4 times 3 is stored as 7.2.
+            set { extprice = decimal.Round(value, 2); }
         }
         public DateTime DocDateTime
         {

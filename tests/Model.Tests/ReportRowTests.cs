@@ -72,9 +72,9 @@ namespace Model.Tests {
       Assert.Equal(12.36m, new ItemPerformanceReport { TotalA = 12.355m }.TotalA);
       Assert.Equal(7.12m, new TimeClockReport { Hours = 7.125m }.Hours);
       Assert.Equal(3.33m, new DailySalesStats { ReceiptAvg = 10m / 3m }.ReceiptAvg);
-      // StockSales rounds to whole units.
+      // StockSales keeps the cents.
       var stock = new StockSales { Price = 2.5m, Cost = 3.5m, ExtPrice = 7.2m };
-      Assert.Equal(new[] { 2m, 4m, 7m }, new[] { stock.Price, stock.Cost, stock.ExtPrice });
+      Assert.Equal(new[] { 2.5m, 3.5m, 7.2m }, new[] { stock.Price, stock.Cost, stock.ExtPrice });
       // StyleGrid's sales totals keep full precision and round when read.
       Assert.Equal(10.12m, new StyleGrid { MTDSales = 10.125m }.MTDSales);
     }
