@@ -608,18 +608,12 @@ namespace Model {
          {
              // With no detail lines the total is zero.
              decimal TotalQty = 0;
-             try
+             foreach (TransferDefectDetail detail in TransferDefectDetails)
              {
-                 foreach (TransferDefectDetail detail in TransferDefectDetails)
-                 {
-                     // Quantity is nullable, and .Value throws on a null quantity. The catch below
-                     // then stops the loop, so the total holds only the lines summed before the
-                     // failing one. Any other exception while loading the details stops the sum
-                     // the same way.
-                     TotalQty += detail.Quantity.Value;
-                 }
+                 // Quantity is nullable, and a null quantity counts as zero. An exception while
+                 // loading the details goes on to the caller, so no partial total is returned.
+                 TotalQty += detail.Quantity.GetValueOrDefault();
              }
-             catch { }
              return TotalQty;
          }
      }
