@@ -122,14 +122,14 @@ namespace Model.Services
                                 c.Fax = cCust.Fax;
                             if (c.Email != cCust.Email)
                                 c.Email = cCust.Email;
-                            // City, state and zip are written through Addresses.ZipCodes, so the
-                            // change lands on the zip-code row the address points to.
+                            // City, state and zip are written to the customer's own address, not to
+                            // the zip-code row that other addresses share.
                             if (c.Addresses.City != cCust.City)
-                                c.Addresses.ZipCodes.City = cCust.City;
+                                c.Addresses.City = cCust.City;
                             if (c.Addresses.State != cCust.State)
-                                c.Addresses.ZipCodes.State = cCust.State;
+                                c.Addresses.State = cCust.State;
                             if (c.Addresses.Zip != cCust.Zip)
-                                c.Addresses.ZipCodes.Zip = cCust.Zip;
+                                c.Addresses.Zip = cCust.Zip;
                         }
                     }
                 }

@@ -223,7 +223,7 @@ namespace Model.Tests {
     }
 
     [Fact]
-    public void ChangeOrInsertCustomersSavesTheEditedNameAndTheZipCodesCity() {
+    public void ChangeOrInsertCustomersSavesTheEditedNameAndTheAddressCity() {
       using var db = new TestDb();
       Shop s = MakeShop(db);
       IList<cCustomer> customers = CustomerAPIService.GetAllCustomers(s.Company, s.Pm);
@@ -237,8 +237,8 @@ namespace Model.Tests {
       var pm = new PersistenceManager();
       Customer saved = pm.GetEntities<Customer>(new RdbQuery(typeof(Customer), CustomerDataRow.CustomerIdEntityColumn, EntityQueryOp.EQ, s.Ann))[0];
       Assert.Equal("Anna", saved.FirstName);
-      Assert.Equal("Capital City", saved.Addresses.ZipCodes.City);
-      Assert.Equal("Springfield", saved.Addresses.City);
+      Assert.Equal("Capital City", saved.Addresses.City);
+      Assert.Equal("Springfield", saved.Addresses.ZipCodes.City); // the shared zip row is left alone
       Customer bob = pm.GetEntities<Customer>(new RdbQuery(typeof(Customer), CustomerDataRow.CustomerIdEntityColumn, EntityQueryOp.EQ, s.Bob))[0];
       Assert.Equal(("Bob", "Shelbyville"), (bob.FirstName, bob.Addresses.ZipCodes.City));
     }
