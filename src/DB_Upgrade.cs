@@ -171,13 +171,14 @@ namespace Model {
 
           int i = sqlstr.IndexOf("\nGO\r");
           if (i >= 0) sqlerr = sqlstr.Substring(0,i);
-          sqlstr = sqlstr.Replace("\nGO\r", "");
+          // each GO line ends a batch, and the batches are sent one after another
+          Conn.Open();
+          foreach (string batch in sqlstr.Split(new string[] { "\nGO\r" }, StringSplitOptions.None)) {
+            oCmd = new OleDbCommand(batch, Conn);
+            oCmd.ExecuteNonQuery();
 
-          oCmd = new OleDbCommand(sqlstr, Conn);
-          oCmd.Connection.Open();
-          oCmd.ExecuteNonQuery();
-
-          oCmd.Dispose();
+            oCmd.Dispose();
+          }
           
         }
         catch (Exception ex) {

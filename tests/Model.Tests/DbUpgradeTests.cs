@@ -6,10 +6,11 @@ using Model;
 namespace Model.Tests {
   public class DbUpgradeTests {
     [Fact]
-    public void AScriptWithAGoLineRunsAndItsTableIsSeen() {
+    public void AScriptWithGoLinesRunsBatchByBatchAndItsTableIsSeen() {
       using var db = new TestDb();
       Employee user = db.SignIn();
-      string script = "CREATE TABLE UpgradeNote (Id INTEGER, Note TEXT);\r\nGO\r\nINSERT INTO UpgradeNote VALUES (1, 'added');\r\n";
+      // the batches end at their GO lines, with no semicolons
+      string script = "CREATE TABLE UpgradeNote (Id INTEGER, Note TEXT)\r\nGO\r\nINSERT INTO UpgradeNote VALUES (1, 'added')\r\nGO\r\n";
 
       Assert.Equal("Success", DB_Upgrade.UpdateSchema(user.Principal, db.Pm, script));
 
