@@ -22,8 +22,8 @@ namespace Model {
     #region static Create methods
 
     /// <summary>
-    /// Comment is accepted but never assigned, and InvGroupId is left unset; this overload sets
-    /// FlashItemNum to an empty string, unlike the one below.
+    /// InvGroupId is left unset; this overload sets FlashItemNum to an empty string, unlike the one
+    /// below.
     /// </summary>
     public static ReceivingDetail Create(PersistenceManager pPersMgr, 
 string LocationId, 
@@ -43,6 +43,7 @@ string Description) {
       entity.Quantity = Quantity;
       entity.ReceiveDateTime = System.DateTime.Now;
       entity.Description = Description;
+      entity.Comment = Comment;
       entity.IsReversed = false;
 	  entity.FlashItemNum = "";
       entity.CompanyCode = CommonUser.CurrentUser.CompanyCode;
@@ -72,6 +73,7 @@ long InvGroupId) {
       entity.Quantity = Quantity;
       entity.ReceiveDateTime = System.DateTime.Now;
       entity.Description = Description;
+      entity.Comment = Comment;
 	  entity.InvGroupId = InvGroupId;
       entity.IsReversed = false;
       entity.CompanyCode = CommonUser.CurrentUser.CompanyCode;

@@ -22,7 +22,7 @@ namespace Model.Tests {
       PODetail socks = PODetail.Create(db.Pm, "S1", 1001, sock.ItemNum, "Sock", 1m, 1m, 1m, 10m, po.Id, store);
       ReceivingHeader receiving = ReceivingHeader.Create(db.Pm, "S1", 1, "S1", 1001, 0, user.EmployeeId, "V1");
       foreach (PODetail line in new[] { boots, socks }) {
-        ReceivingDetail.Create(db.Pm, "S1", 1, line.ItemNum.Value, line.Quantity.Value, "", line.Description, store);
+        ReceivingDetail.Create(db.Pm, "S1", 1, line.ItemNum.Value, line.Quantity.Value, "Checked", line.Description, store);
         line.QtyFullfiled = line.Quantity;
         line.QtyDue = 0;
       }
@@ -37,6 +37,7 @@ namespace Model.Tests {
       Assert.Equal(company, readPo.CompanyCode);
       Assert.Equal(2, readPo.PODetails.Count);
       Assert.Equal(2, readReceiving.ReceivingDetails.Count);
+      Assert.All(readReceiving.ReceivingDetails, line => Assert.Equal("Checked", line.Comment));
       Assert.All(readPo.PODetails, line => Assert.Equal(0m, line.QtyDue));
       PODetail readBoots = pm.GetEntity<PODetail>(new PrimaryKey(typeof(PODetail), boots.Id));
       PODetail readSocks = pm.GetEntity<PODetail>(new PrimaryKey(typeof(PODetail), socks.Id));
