@@ -27,13 +27,14 @@ namespace Model {
 		private string locId;
 
 		/// <summary>
-		/// Totals cached by the deposit properties. Each one is recomputed only when the number of
-		/// payments changes.
+		/// Totals cached by the deposit properties. Each one is recomputed when the number of
+		/// payments changes, and the percentage also when Total changes.
 		/// </summary>
 		private decimal totalDeposits;
         private decimal totalDepositsPerc;
         private int paymentCount = 0;
         private int paymentPercCount = 0;
+        private decimal? paymentPercTotal;
 
 		public SOHeader(DataRowBuilder pRowBuilder)
 			: base(pRowBuilder) {}
@@ -113,8 +114,9 @@ namespace Model {
         /// </summary>
         public decimal TotalDepositPerc {
             get {
-                if (paymentPercCount != this.SOPayments.Count) {
+                if (paymentPercCount != this.SOPayments.Count || paymentPercTotal != this.Total) {
                     paymentPercCount = this.SOPayments.Count;
+                    paymentPercTotal = this.Total;
                     decimal pay = 0;
                     for (int i = 0; i < this.SOPayments.Count; i++) {
                         pay = pay + SOPayments[i].Amount.Value;

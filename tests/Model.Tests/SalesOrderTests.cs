@@ -55,6 +55,8 @@ namespace Model.Tests {
       Assert.Equal(60m, back.TotalDeposits);
       Assert.Equal(40m, back.TotalDepositPerc);
       Assert.Equal(90m, back.TotalDue);
+      back.Total = 120m; // a line edited, the same deposit
+      Assert.Equal(50m, back.TotalDepositPerc);
       Assert.Equal("01 501", back.SoNumFull);
       Assert.Equal("Main Store", back.InvGroupName);
       Assert.Equal("clerk", back.CashierUsername);
