@@ -129,8 +129,8 @@ namespace Model
             {
                 string sSourcePath = Environment.GetEnvironmentVariable("MODEL_FRONTEND_FOLDER") ?? @"C:\inetpub\wwwroot\FrontEndV1\bin";
                 string sDestPath = Environment.GetEnvironmentVariable("MODEL_FRONTEND_FTP") ?? @"ftp://203.0.113.10/FrontEndV1/bin/";
-                string sUser = "ftpuser";
-                string sPassword = "<ftp-password>";
+                string sUser = Environment.GetEnvironmentVariable("MODEL_FRONTEND_FTP_USER");
+                string sPassword = Environment.GetEnvironmentVariable("MODEL_FRONTEND_FTP_PASSWORD");
 
                 string[] strFiles;
                 strFiles = Directory.GetFiles(sSourcePath, "*.*");
@@ -189,6 +189,7 @@ namespace Model
                                     }
 
                                     responseStream.Close();
+                                    response.Close();
                                     DestStream.Close();
                                     request = null;
 
@@ -204,6 +205,10 @@ namespace Model
                                 {
                                     sDetails += "File Not Found";
                                 }
+                            }
+                            finally
+                            {
+                                fileResp.Close();
                             }
                             if (strReturnVal != "") strReturnVal += Environment.NewLine;
                             strReturnVal += sDetails;

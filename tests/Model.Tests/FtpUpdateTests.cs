@@ -22,12 +22,14 @@ namespace Model.Tests {
 
       int port = FreePort();
       using Process ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3",
-        $"-m pyftpdlib -i 127.0.0.1 -p {port} -u ftpuser -P <ftp-password> -d {server}") {
+        $"-m pyftpdlib -i 127.0.0.1 -p {port} -u updater -P test-only -d {server}") {
         RedirectStandardError = true, RedirectStandardOutput = true });
       try {
         WaitForPort(port);
         Environment.SetEnvironmentVariable("MODEL_FRONTEND_FOLDER", local);
         Environment.SetEnvironmentVariable("MODEL_FRONTEND_FTP", $"ftp://127.0.0.1:{port}/");
+        Environment.SetEnvironmentVariable("MODEL_FRONTEND_FTP_USER", "updater");
+        Environment.SetEnvironmentVariable("MODEL_FRONTEND_FTP_PASSWORD", "test-only");
 
         string result = (string)CompanyInfo.UpdateModel2(null, null);
 
@@ -40,6 +42,8 @@ namespace Model.Tests {
         ftp.Kill();
         Environment.SetEnvironmentVariable("MODEL_FRONTEND_FOLDER", null);
         Environment.SetEnvironmentVariable("MODEL_FRONTEND_FTP", null);
+        Environment.SetEnvironmentVariable("MODEL_FRONTEND_FTP_USER", null);
+        Environment.SetEnvironmentVariable("MODEL_FRONTEND_FTP_PASSWORD", null);
         Directory.Delete(root, true);
       }
     }
